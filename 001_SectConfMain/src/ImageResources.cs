@@ -1,0 +1,76 @@
+using System.Diagnostics;
+using System.Drawing;
+using System.Globalization;
+using System.Resources;
+[DebuggerNonUserCode]
+internal sealed class ImageResources
+{
+	private static ResourceManager resourceManager;
+	private static CultureInfo resourceCulture;
+
+	internal ImageResources()
+	{
+	}
+
+	internal static ResourceManager GetResourceManager()
+	{
+		// Built on the first request and reused for every later call.
+		if (object.ReferenceEquals(resourceManager, null))
+		{
+			ResourceManager manager = new ResourceManager(ResourceStringCache.GetString(1069465793), typeof(ImageResources).Assembly);
+			resourceManager = manager;
+		}
+
+		return resourceManager;
+	}
+
+	internal static CultureInfo GetCulture()
+	{
+		// Null until SetCulture is called; a null culture makes GetObject fall back to the current
+		// UI culture.
+		return resourceCulture;
+	}
+
+	internal static void SetCulture(CultureInfo culture)
+	{
+		resourceCulture = culture;
+	}
+
+	internal static Bitmap GetBitmapOne()
+	{
+		// A missing resource yields null, while a resource of another type makes the cast throw
+		// InvalidCastException.
+		object image = GetResourceManager().GetObject(ResourceStringCache.GetString(1069465822), resourceCulture);
+		return (Bitmap)image;
+	}
+
+	internal static Bitmap GetBitmapTwo()
+	{
+		object image = GetResourceManager().GetObject(ResourceStringCache.GetString(1069465834), resourceCulture);
+		return (Bitmap)image;
+	}
+
+	internal static Bitmap GetBitmapThree()
+	{
+		object image = GetResourceManager().GetObject(ResourceStringCache.GetString(1069465849), resourceCulture);
+		return (Bitmap)image;
+	}
+
+	internal static Bitmap GetBitmapFour()
+	{
+		object image = GetResourceManager().GetObject(ResourceStringCache.GetString(1069465845), resourceCulture);
+		return (Bitmap)image;
+	}
+
+	internal static Bitmap GetBitmapFive()
+	{
+		object image = GetResourceManager().GetObject(ResourceStringCache.GetString(1069465604), resourceCulture);
+		return (Bitmap)image;
+	}
+
+	internal static Bitmap GetBitmapSix()
+	{
+		object image = GetResourceManager().GetObject(ResourceStringCache.GetString(1069465616), resourceCulture);
+		return (Bitmap)image;
+	}
+}
