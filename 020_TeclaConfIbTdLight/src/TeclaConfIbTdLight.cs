@@ -41,7 +41,7 @@ namespace _TeclaConfIbTdLight
 
 		public TeclaConfIbTdLight()
 		{
-			SetStyle(ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer | ControlStyles.UserPaint | ControlStyles.ResizeRedraw, true);
+			SetStyle(ControlStyles.AllPaintingInWmPaint | ControlStyles.UserPaint | ControlStyles.ResizeRedraw, true);
 		}
 
 		public Image ImageBack0 { get { return imageBack0; } set { imageBack0 = value; Invalidate(); } }

@@ -15,7 +15,7 @@ namespace _TeclaFPSimple
 
 		public TeclaFPSimple()
 		{
-			SetStyle(ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer | ControlStyles.UserPaint | ControlStyles.ResizeRedraw, true);
+			SetStyle(ControlStyles.AllPaintingInWmPaint | ControlStyles.UserPaint | ControlStyles.ResizeRedraw, true);
 		}
 
 		public Image ImageBack0 { get { return imageBack0; } set { imageBack0 = value; Invalidate(); } }

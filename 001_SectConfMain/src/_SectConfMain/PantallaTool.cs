@@ -30,7 +30,7 @@ namespace _SectConfMain
 			InitializeComponent();
 	
 			// The external tools are expected in the same folder as this assembly.
-			RutaAplicacion = Path.GetDirectoryName((Assembly.GetExecutingAssembly().GetName()).CodeBase);
+			RutaAplicacion = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
 
 			// Centres the form on an 800x480 display, whatever the actual screen size.
 			this.Location = new Point((800 - this.Width) / 2, (480 - this.Height)/2);

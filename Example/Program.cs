@@ -1,0 +1,32 @@
+using System;
+using System.Windows.Forms;
+using _BackInfoSect;
+
+namespace Example
+{
+	/// <summary>
+	/// Example.exe pantalla: abre un dialogo como lo abre el programa principal del monitor,
+	/// con la configuracion cargada del registro.
+	/// </summary>
+	static class Program
+	{
+		[STAThread]
+		static int Main(string[] args)
+		{
+			BackInfoSect.GetInfoFromRegistry();
+			Form Pantalla;
+			switch (args.Length > 0 ? args[0] : "")
+			{
+				case "offset": Pantalla = new _SectConfMain.OffsetAntenna(BackInfoSect.Idioma); break;
+				case "tool": Pantalla = new _SectConfMain.PantallaTool(BackInfoSect.Idioma); break;
+				case "playstop": Pantalla = new _SectConfMain.PlayStop(); break;
+				case "marchar": Pantalla = new _Max10SectConfMain.MarchaR(); break;
+				default:
+					Console.Error.WriteLine("Uso: Example.exe offset|tool|playstop|marchar");
+					return 1;
+			}
+			Application.Run(Pantalla);
+			return 0;
+		}
+	}
+}
