@@ -15,7 +15,6 @@ using ConfShpApp = _ConfShpApp;
 //----------------------------------------------------------------
 namespace _GestionWorksSectEx
 {
-public enum GestionMapStates {Inerte, Open, New}
 public class GestionWorksSectEx : System.Windows.Forms.Form
 {
     private enum Win32Consts : uint { SrcCopy = 0x00CC0020 }
@@ -115,7 +114,7 @@ public class GestionWorksSectEx : System.Windows.Forms.Form
 public GestionWorksSectEx(string FolderJob, string FolderApp, bool FileIsOpen)
     {
         AppFolderApp = FolderApp;
-        AppPath = System.IO.Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetName().CodeBase);
+        AppPath = System.IO.Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
         // The folders are built from the executable's directory, and both end in a backslash. The
         // later joins add another one.
         FolderWorks = AppPath + "\\" + FolderJob + "\\";
