@@ -77,7 +77,7 @@ namespace _TeclaFP_B_V1
 			}
 			SizeF SizeDato = Grf.MeasureString(Dato, UDatoFont);
 			float Y = URotuloHeight + (Height - URotuloHeight - SizeDato.Height) / 2;
-			using (SolidBrush Pincel = new SolidBrush(Enabled ? UDatoColor : Color.Gray))
+			using (SolidBrush Pincel = new SolidBrush(UDatoColor))
 			{
 				Grf.DrawString(Dato, UDatoFont, Pincel, 2, Y);
 			}
