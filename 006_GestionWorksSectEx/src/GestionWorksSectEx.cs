@@ -1134,7 +1134,7 @@ public GestionWorksSectEx(string FolderJob, string FolderApp, bool FileIsOpen)
         System.IntPtr hdcSource;
       
         // The capture covers the full primary screen, not only this form, and is stored as a
-        // 16-bit RGB565 bitmap.
+        // 24-bit RGB bitmap.
         System.Drawing.Rectangle Size = System.Windows.Forms.Screen.PrimaryScreen.Bounds;
         //----------------------
         hdcSource = GetDC(System.IntPtr.Zero);
@@ -1142,7 +1142,7 @@ public GestionWorksSectEx(string FolderJob, string FolderApp, bool FileIsOpen)
         System.Drawing.Bitmap Imaz = new System.Drawing.Bitmap(
                                              Size.Width,
                                              Size.Height,
-                                             System.Drawing.Imaging.PixelFormat.Format16bppRgb565);
+                                             System.Drawing.Imaging.PixelFormat.Format24bppRgb);
         //---------------------
         ScreenGraph = System.Drawing.Graphics.FromImage(Imaz);
         //--------------------------------------
@@ -1172,7 +1172,10 @@ public GestionWorksSectEx(string FolderJob, string FolderApp, bool FileIsOpen)
             }
         }
         //------------------------
-         Imaz.Save(FullPathName + ".jpeg", System.Drawing.Imaging.ImageFormat.Jpeg);
+         using (System.IO.FileStream Archivo = new System.IO.FileStream(FullPathName + ".jpeg", System.IO.FileMode.Create))
+         {
+             Imaz.Save(Archivo, System.Drawing.Imaging.ImageFormat.Jpeg);
+         }
         //------------------------
         ReleaseDC(System.IntPtr.Zero,
                   hdcSource);  
