@@ -11,6 +11,12 @@ OUT=Example/bin/Debug/net48
 for n in PantallaTool11.exe ConfIbTDToolConectCE-253.exe UpdateSysFileDat7.exe GetLogsSistem.exe NexzRTBase_V1.exe; do
 	ln -sf "$PWD/stubs/tools/tool-standin" "$OUT/$n"
 done
+# Stand-in of Windows CE's coredll.dll (GestionWorksSectEx.SaveBmp), found by Mono beside SectConf.dll
+[ -f $OUT/libcoredll.so ] || gcc -shared -fPIC -o $OUT/libcoredll.so stubs/coredll/coredll.c || exit 1
+# "jobs": the sample job and map of tests/data in the folders beside the example, copied once
+if [ "$1" = jobs ] && [ ! -d $OUT/Jobs ]; then
+	cp -r tests/data/jobs $OUT/Jobs && cp -r tests/data/maps $OUT/Maps
+fi
 if [ -z "$DISPLAY" ]; then
 	Xvfb :99 -screen 0 1024x768x24 & XPID=$!
 	export DISPLAY=:99

@@ -21,8 +21,13 @@ namespace Example
 				case "tool": Pantalla = new _SectConfMain.PantallaTool(BackInfoSect.Idioma); break;
 				case "playstop": Pantalla = new _SectConfMain.PlayStop(); break;
 				case "marchar": Pantalla = new _Max10SectConfMain.MarchaR(); break;
+				case "jobs":
+					// Carpetas de labores y de mapas junto al ejemplo; la de labores debe existir
+					System.IO.Directory.CreateDirectory(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Jobs"));
+					Pantalla = new _GestionWorksSectEx.GestionWorksSectEx("Jobs", "Maps", false);
+					break;
 				default:
-					Console.Error.WriteLine("Uso: Example.exe offset|tool|playstop|marchar");
+					Console.Error.WriteLine("Uso: Example.exe offset|tool|playstop|marchar|jobs");
 					return 1;
 			}
 			Application.Run(Pantalla);

@@ -26,6 +26,7 @@ namespace CMensajesFP
 			TextIn.Font = new Font("Tahoma", 18F, FontStyle.Bold);
 			TextIn.SetBounds(10, 80, 480, 40);
 			this.Controls.Add(TextIn);
+			TextIn.BringToFront();
 		}
 	}
 
