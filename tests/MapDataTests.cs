@@ -9,11 +9,18 @@ using _ShpApp;
 
 public class MapDataTests
 {
+    static readonly string Raiz = Path.Combine(Path.GetTempPath(), "MapDataTests");
+
+    static MapDataTests()
+    {
+        if (Directory.Exists(Raiz)) Directory.Delete(Raiz, true);
+    }
+
     // A fresh copy of tests/data/<Sub> (jobs or maps), since the tests write into it. CodeBase: xunit shadow-copies.
     static string Copia(string Sub)
     {
         string Origen = Path.Combine(Path.GetDirectoryName(new Uri(typeof(MapDataTests).Assembly.CodeBase).LocalPath), "..", "..", "..", "data", Sub);
-        string Destino = Path.Combine(Path.GetTempPath(), "gdata-" + Guid.NewGuid().ToString("N"));
+        string Destino = Path.Combine(Raiz, Guid.NewGuid().ToString("N"));
         Directory.CreateDirectory(Destino);
         foreach (string Archivo in Directory.GetFiles(Origen))
             File.Copy(Archivo, Path.Combine(Destino, Path.GetFileName(Archivo)));
