@@ -11,6 +11,12 @@ dotnet build Example/Example.csproj -nologo -v q || exit 1
 for n in PantallaTool11.exe ConfIbTDToolConectCE-253.exe UpdateSysFileDat7.exe GetLogsSistem.exe NexzRTBase_V1.exe; do
 	ln -sf "$PWD/stubs/tools/tool-standin" "$OUT/$n"
 done
+# Stand-in of Windows CE's coredll.dll (GestionWorksSectEx.SaveBmp), found by Mono beside SectConf.dll
+[ -f $OUT/libcoredll.so ] || gcc -shared -fPIC -o $OUT/libcoredll.so stubs/coredll/coredll.c || exit 1
+# "jobs": the sample job and map of tests/data in the folders beside the example, copied once
+if [ "$1" = jobs ] && [ ! -d $OUT/Jobs ]; then
+	cp -r tests/data/jobs $OUT/Jobs && cp -r tests/data/maps $OUT/Maps
+fi
 if [ -z "$DISPLAY" ]; then
 	NUM=$(mktemp)
 	Xvfb -displayfd 3 -screen 0 1024x768x24 3>"$NUM" & XPID=$!

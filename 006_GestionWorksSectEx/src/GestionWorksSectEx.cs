@@ -15,7 +15,6 @@ using ConfShpApp = _ConfShpApp;
 //----------------------------------------------------------------
 namespace _GestionWorksSectEx
 {
-public enum GestionMapStates {Inerte, Open, New}
 public class GestionWorksSectEx : System.Windows.Forms.Form
 {
     private enum Win32Consts : uint { SrcCopy = 0x00CC0020 }
@@ -115,7 +114,7 @@ public class GestionWorksSectEx : System.Windows.Forms.Form
 public GestionWorksSectEx(string FolderJob, string FolderApp, bool FileIsOpen)
     {
         AppFolderApp = FolderApp;
-        AppPath = System.IO.Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetName().CodeBase);
+        AppPath = System.IO.Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
         // The folders are built from the executable's directory, and both end in a backslash. The
         // later joins add another one.
         FolderWorks = AppPath + "\\" + FolderJob + "\\";
@@ -1135,7 +1134,7 @@ public GestionWorksSectEx(string FolderJob, string FolderApp, bool FileIsOpen)
         System.IntPtr hdcSource;
       
         // The capture covers the full primary screen, not only this form, and is stored as a
-        // 16-bit RGB565 bitmap.
+        // 24-bit RGB bitmap.
         System.Drawing.Rectangle Size = System.Windows.Forms.Screen.PrimaryScreen.Bounds;
         //----------------------
         hdcSource = GetDC(System.IntPtr.Zero);
@@ -1143,7 +1142,7 @@ public GestionWorksSectEx(string FolderJob, string FolderApp, bool FileIsOpen)
         System.Drawing.Bitmap Imaz = new System.Drawing.Bitmap(
                                              Size.Width,
                                              Size.Height,
-                                             System.Drawing.Imaging.PixelFormat.Format16bppRgb565);
+                                             System.Drawing.Imaging.PixelFormat.Format24bppRgb);
         //---------------------
         ScreenGraph = System.Drawing.Graphics.FromImage(Imaz);
         //--------------------------------------
@@ -1173,7 +1172,10 @@ public GestionWorksSectEx(string FolderJob, string FolderApp, bool FileIsOpen)
             }
         }
         //------------------------
-         Imaz.Save(FullPathName + ".jpeg", System.Drawing.Imaging.ImageFormat.Jpeg);
+         using (System.IO.FileStream Archivo = new System.IO.FileStream(FullPathName + ".jpeg", System.IO.FileMode.Create))
+         {
+             Imaz.Save(Archivo, System.Drawing.Imaging.ImageFormat.Jpeg);
+         }
         //------------------------
         ReleaseDC(System.IntPtr.Zero,
                   hdcSource);  
