@@ -34,12 +34,16 @@ namespace _BackInfoSect
 	{
 		private const string KeyName = "Software\\SectConf\\BackInfoSect";
 
-		public enum FirmwareModulePulve : byte
+		/// <summary>
+		/// El valor es la version del firmware: Reventa lo pasa como version a
+		/// BackInfoSectSyncro400Fi.ValoresFabrica, que separa 400 de 600.
+		/// </summary>
+		public enum FirmwareModulePulve : ushort
 		{
-			Pulve100,
-			Pulve260,
-			Pulve400,
-			Pulve600
+			Pulve100 = 100,
+			Pulve260 = 260,
+			Pulve400 = 400,
+			Pulve600 = 600
 		}
 
 		/// <summary>
