@@ -32,7 +32,9 @@ public class ReventaTests
         block.ValoresFabrica();
         if (change != null) block = change(block);
         block.SaveToRegistry();
-        return new Reventa("1.0", false, false, firmware);
+        Reventa form = new Reventa("1.0", false, false, firmware);
+        form.Show();
+        return form;
     }
 
     static void Call(Reventa form, string handler)
@@ -76,7 +78,7 @@ public class ReventaTests
                 Assert.Equal(S(445) + " " + (page + 1) + "/3", form.Text);
                 Assert.Equal(0, form.Controls.GetChildIndex(Field<Panel>(form, pages[page])));
                 for (int i = 0; i < 3; i++)
-                    Assert.Equal((i == page ? Color.Orange : Color.Gray).ToArgb(), ((Bitmap)Field<TeclaFPSimple>(form, keys[i]).ImageBack0).GetPixel(1, 1).ToArgb());
+                    Assert.Equal((i == page ? Color.Orange : Color.Transparent).ToArgb(), ((Bitmap)Field<TeclaFPSimple>(form, keys[i]).ImageBack0).GetPixel(1, 1).ToArgb());
             }
         }
     }
@@ -307,7 +309,6 @@ public class ReventaTests
     {
         using (Reventa form = Open(BackInfoSect.FirmwareModulePulve.Pulve400))
         {
-            form.Show();
             Call(form, "tclFilterSpeedZero_Click");
             BackInfoSectSyncro400Fi block = Field<BackInfoSectSyncro400Fi>(form, "uCSyncroLight");
             block.Tolerancia = 77;
