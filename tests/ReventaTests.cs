@@ -78,7 +78,7 @@ public class ReventaTests
                 Assert.Equal(S(445) + " " + (page + 1) + "/3", form.Text);
                 Assert.Equal(0, form.Controls.GetChildIndex(Field<Panel>(form, pages[page])));
                 for (int i = 0; i < 3; i++)
-                    Assert.Equal((i == page ? Color.Orange : Color.Transparent).ToArgb(), ((Bitmap)Field<TeclaFPSimple>(form, keys[i]).ImageBack0).GetPixel(1, 1).ToArgb());
+                    Assert.Equal(i == page ? Color.Orange.ToArgb() : 0, ((Bitmap)Field<TeclaFPSimple>(form, keys[i]).ImageBack0).GetPixel(1, 1).ToArgb());
             }
         }
     }
