@@ -269,14 +269,34 @@ public class ReventaTests
         }
     }
 
-    [Fact]
-    public void ToolTilesStartTheirToolOrShowMessage13_46()
+    static string Root()
+    {
+        string root = Path.GetDirectoryName(new Uri(typeof(ReventaTests).Assembly.CodeBase).LocalPath);
+        while (!Directory.Exists(Path.Combine(root, "stubs"))) root = Path.GetDirectoryName(root);
+        return root;
+    }
+
+    /// <summary>Runs the test in a fresh working folder, where the tools are looked for by bare name.</summary>
+    static void InTempFolder(Action<string> test)
     {
         string dir = Path.Combine(Path.GetTempPath(), "reventa-" + Guid.NewGuid().ToString("N"));
         string oldDir = Environment.CurrentDirectory;
         Directory.CreateDirectory(dir);
         Environment.CurrentDirectory = dir;
-        try
+        try { test(dir); }
+        finally { Environment.CurrentDirectory = oldDir; }
+    }
+
+    static string Run(string file, string args)
+    {
+        System.Diagnostics.ProcessStartInfo info = new System.Diagnostics.ProcessStartInfo(file, args) { UseShellExecute = false, RedirectStandardOutput = true };
+        using (System.Diagnostics.Process p = System.Diagnostics.Process.Start(info)) { string output = p.StandardOutput.ReadToEnd(); p.WaitForExit(); return output; }
+    }
+
+    [Fact]
+    public void ToolTilesStartTheirToolOrShowMessage13_46()
+    {
+        InTempFolder(dir =>
         {
             string[] handlers = { "tclUdateSyserF_Click", "tclGetLogsSistem_Click", "tclConfigRadioMac_Click" };
             using (Reventa form = Open())
@@ -285,23 +305,47 @@ public class ReventaTests
                 Assert.Equal(new[] { Msg(13, 46), Msg(13, 46), Msg(13, 46) }, missing.Seen);
 
                 string[] tools = { "UpdateSysFileDat7.exe", "GetLogsSistem.exe", "NexzRTBase_V1.exe" };
-                foreach (string tool in tools)
-                {
-                    File.WriteAllText(tool, "#!/bin/sh\necho \"$(basename \"$0\")\" >> tools.log\n");
-                    Chmod(tool);
-                }
+                foreach (string tool in tools) Run("ln", "-s " + Path.Combine(Root(), "stubs/tools/tool-standin") + " " + tool);
                 Modal started = Modal.Run(() => { foreach (string h in handlers) Call(form, h); });
                 Assert.Empty(started.Seen);
                 for (int i = 0; i < 100 && (!File.Exists("tools.log") || File.ReadAllLines("tools.log").Length < 3); i++) System.Threading.Thread.Sleep(50);
-                Assert.Equal(tools.OrderBy(t => t), File.ReadAllLines("tools.log").OrderBy(t => t));
+                Assert.Equal(tools.OrderBy(t => t), File.ReadAllLines("tools.log").Select(l => l.Trim()).OrderBy(t => t));
             }
-        }
-        finally { Environment.CurrentDirectory = oldDir; }
+        });
     }
 
-    static void Chmod(string file)
+    static void Press(Form dialog, string key) { ((Button)dialog.GetType().GetField(key, Any).GetValue(dialog)).PerformClick(); }
+
+    /// <summary>
+    /// Needs the serial stand-ins (stubs/serial/ports.sh) and mono started with LD_PRELOAD of the
+    /// ttyshim.so that ports.sh builds.
+    /// </summary>
+    [Fact]
+    public void GnssConfigurationAndFirmwareLoaderReachTheirDevices()
     {
-        using (System.Diagnostics.Process p = System.Diagnostics.Process.Start("chmod", "+x " + file)) p.WaitForExit();
+        InTempFolder(dir =>
+        {
+            int[] socats = Run("sh", Path.Combine(Root(), "stubs/serial/ports.sh") + " " + dir).Split('\n').Where(l => l.Trim() != "").Select(int.Parse).ToArray();
+            try
+            {
+                using (Reventa form = Open())
+                {
+                    BackInfoSect.DriveUSB = Path.Combine(dir, "usb");
+                    Directory.CreateDirectory(BackInfoSect.DriveUSB);
+                    byte[] firmware = Enumerable.Range(0, 600).Select(i => (byte)i).ToArray();
+                    File.WriteAllBytes(Path.Combine(BackInfoSect.DriveUSB, "sect.hex"), firmware);
+                    Modal.Run(() =>
+                    {
+                        Call(form, "tclGNSSConfiguration_Click");
+                        Call(form, "tclLoaderFirmware_Click");
+                    }, f => Press(f, "btnEnviar"), f => { ((ListBox)f.GetType().GetField("lstArchivos", Any).GetValue(f)).SelectedIndex = 0; Press(f, "btnCargar"); });
+                    Assert.Equal(new byte[] { 0xB5, 0x62, 0x06, 0x3E }, File.ReadAllBytes("gnss_received.ubx").Take(4).ToArray());
+                    Assert.Equal(firmware, File.ReadAllBytes("module_firmware.bin"));
+                    Assert.True(form.ResuGetVersion);
+                }
+            }
+            finally { foreach (int pid in socats) System.Diagnostics.Process.GetProcessById(pid).Kill(); }
+        });
     }
 
     [Fact]
