@@ -21,13 +21,17 @@ namespace Example
 				case "tool": Pantalla = new _SectConfMain.PantallaTool(BackInfoSect.Idioma); break;
 				case "playstop": Pantalla = new _SectConfMain.PlayStop(); break;
 				case "marchar": Pantalla = new _Max10SectConfMain.MarchaR(); break;
+				case "reventa":
+					// Licencias de mapas de secciones y de caudal apagadas
+					Pantalla = new _SectConfMain.Reventa(typeof(Program).Assembly.GetName().Version.ToString(), false, false, BackInfoSect.FirmwareModulePulve.Pulve400);
+					break;
 				case "jobs":
 					// Carpetas de labores y de mapas junto al ejemplo; la de labores debe existir
 					System.IO.Directory.CreateDirectory(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Jobs"));
 					Pantalla = new _GestionWorksSectEx.GestionWorksSectEx("Jobs", "Maps", false);
 					break;
 				default:
-					Console.Error.WriteLine("Uso: Example.exe offset|tool|playstop|marchar|jobs");
+					Console.Error.WriteLine("Uso: Example.exe offset|tool|playstop|marchar|reventa|jobs");
 					return 1;
 			}
 			Application.Run(Pantalla);
