@@ -3,7 +3,9 @@
 set -euo pipefail
 cd "$(dirname "$0")"
 dotnet build tests/Tests.csproj -nologo -v q
-gcc -shared -fPIC -o tests/bin/Debug/net48/libcoredll.so stubs/coredll/coredll.c
+out=tests/bin/Debug/net48
+gcc -shared -fPIC -o $out/libcoredll.so stubs/coredll/coredll.c
+gcc -shared -fPIC -o $out/ttyshim.so stubs/serial/ttyshim.c -ldl
 export MONO_IOMAP=all
 runner="${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe"
-mono "$runner" tests/bin/Debug/net48/Tests.dll -noshadow "$@"
+LD_PRELOAD="$PWD/$out/ttyshim.so" mono "$runner" $out/Tests.dll -noshadow "$@"
