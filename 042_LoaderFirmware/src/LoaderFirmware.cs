@@ -47,10 +47,13 @@ namespace _LoaderFirmware
 			lblTitulo.SetBounds(10, 10, 580, 35);
 			lstArchivos = new ListBox();
 			lstArchivos.Font = new Font("Tahoma", 14F, FontStyle.Regular);
+			lstArchivos.BackColor = Color.White;
 			lstArchivos.SetBounds(10, 50, 580, 190);
 			try
 			{
-				foreach (string Archivo in Directory.GetFiles(_BackInfoSect.BackInfoSect.DriveUSB))
+				string[] Archivos = Directory.GetFiles(_BackInfoSect.BackInfoSect.DriveUSB);
+				Array.Sort(Archivos);
+				foreach (string Archivo in Archivos)
 				{
 					string Ext = Path.GetExtension(Archivo).ToLower();
 					if (Ext == ".hex" || Ext == ".bin")
