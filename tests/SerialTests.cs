@@ -32,6 +32,7 @@ public class SerialTests : IDisposable
     {
         Environment.CurrentDirectory = oldDir;
         foreach (int pid in socats) try { Process.GetProcessById(pid).Kill(); } catch { }
+        try { Directory.Delete(dir, true); } catch { }
     }
 
     static string Run(string file, string args)
@@ -67,7 +68,7 @@ public class SerialTests : IDisposable
         Assert.Equal(GetStringIdiomaLight.GetString(849), text);
         byte[] got = File.ReadAllBytes(Path.Combine(dir, "gnss_received.ubx"));
         Assert.Equal(new byte[] { 0xB5, 0x62, 0x06, 0x3E, 52, 0, 0, 0, 0xFF, 6 }, got.Take(10).ToArray());
-        Assert.Equal(got.Length, 8 + 52);
+        Assert.Equal(8 + 52, got.Length);
         byte a = 0, b = 0;
         for (int i = 2; i < got.Length - 2; i++) { a += got[i]; b += a; }
         Assert.Equal(new byte[] { a, b }, got.Skip(got.Length - 2).ToArray());
