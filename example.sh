@@ -24,5 +24,9 @@ if [ -z "$DISPLAY" ]; then
 	while [ ! -s "$NUM" ]; do sleep 0.1; done
 	export DISPLAY=:$(cat "$NUM")
 fi
+# The GNSS receiver on COM1 and the section module on COM2 (stubs/serial), behind socat ptys in
+# that folder; the shim it builds there lets Mono's SerialPort open them
+PIDS=$(sh stubs/serial/ports.sh $OUT) || exit 1
+trap 'kill $PIDS ${XPID:-} 2>/dev/null; rm -f "${NUM:-}"' EXIT
 cd $OUT
-MONO_IOMAP=all mono Example.exe "$@"
+LD_PRELOAD="$PWD/ttyshim.so" MONO_IOMAP=all mono Example.exe "$@"
