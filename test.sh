@@ -1,7 +1,8 @@
 #!/usr/bin/env bash
-# Builds the library and the tests, then runs every test under Mono (needs DISPLAY: an X server).
+# Builds the library, the example and the tests, then runs every test under Mono (needs DISPLAY: an X server).
 set -euo pipefail
 cd "$(dirname "$0")"
+dotnet build Example/Example.csproj -nologo -v q
 dotnet build tests/Tests.csproj -nologo -v q
 out=tests/bin/Debug/net48
 gcc -shared -fPIC -o $out/libcoredll.so stubs/coredll/coredll.c
