@@ -9,4 +9,4 @@ gcc -shared -fPIC -o $out/libcoredll.so stubs/coredll/coredll.c
 gcc -shared -fPIC -o $out/ttyshim.so stubs/serial/ttyshim.c -ldl
 export MONO_IOMAP=all
 runner="${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe"
-LD_PRELOAD="$PWD/$out/ttyshim.so" mono "$runner" $out/Tests.dll -noshadow "$@"
+LD_PRELOAD="$PWD/$out/ttyshim.so" mono "$runner" $out/Tests.dll "$@"
