@@ -174,8 +174,21 @@ public class GestionTests : IDisposable
         Select(F.listViewJob, "Lote1");
         Get<RadioButton>("radioButtonCurvaPorcentaje").Checked = true;
         Assert.Contains("TypeGuie " + (int)TypesPoint.TypeCuves.Percent, File.ReadAllText(Path.Combine(Jobs, "Lote1.rmap")));
+        Get<RadioButton>("radioButtonCurvaEntera").Checked = true;
+        Assert.Contains("TypeGuie " + (int)TypesPoint.TypeCuves.All, File.ReadAllText(Path.Combine(Jobs, "Lote1.rmap")));
         Get<RadioButton>("radioButtonGuiaNada").Checked = true;
         Assert.Contains("TypeGuie " + (int)TypesPoint.TypeCuves.Nada, File.ReadAllText(Path.Combine(Jobs, "Lote1.rmap")));
+        Get<RadioButton>("radioButtonCurvaLinea").Checked = true;
+        Assert.Contains("TypeGuie " + (int)TypesPoint.TypeCuves.Line, File.ReadAllText(Path.Combine(Jobs, "Lote1.rmap")));
+    }
+
+    [Fact]
+    public void AJobWithoutHeadLineShowsNoWorkedPercent()
+    {
+        File.Delete(Path.Combine(Jobs, "Lote1.eHead2"));
+        Select(F.listViewJob, "Lote1");
+        Assert.Equal("0.000", Dato("TFPB_StdJob6"));
+        Assert.Equal("0.000", Dato("TFPB_StdApp5"));
     }
 
     [Fact]
@@ -224,9 +237,8 @@ public class GestionTests : IDisposable
         Assert.Contains("No se encuentra la memoria USB", Press("TFPS_OptionsJob_CopyFromUSB_Click", Modal.Yes));
         _BackInfoSect.BackInfoSect.DriveUSB = Usb;
         Assert.Contains("No hay mapas", Press("TFPS_OptionsJob_CopyFromUSB_Click", Modal.Yes));
-        foreach (string ext in new[] { ".rmap", ".sshp", ".rrinf" })
+        foreach (string ext in new[] { ".rmap", ".rinfo", ".sshp", ".rrinf" })
             File.Copy(Path.Combine(Maps, "Dosis1" + ext), Path.Combine(Usb, "Nuevo" + ext));
-        File.WriteAllText(Path.Combine(Usb, "Nuevo.rinfo"), "");
         Action<Form> choose = f => { ((_SelectFile.SelectFile)f).listViewFiles.Items[0].Selected = true; f.DialogResult = DialogResult.OK; };
         Press("TFPS_OptionsJob_CopyFromUSB_Click", choose);
         Assert.Equal(new[] { "Dosis1", "Nuevo" }, F.listViewApp.Items.Cast<ListViewItem>().Select(i => i.Text).OrderBy(t => t));

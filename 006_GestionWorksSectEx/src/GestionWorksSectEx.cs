@@ -579,6 +579,7 @@ public GestionWorksSectEx(string FolderJob, string FolderApp, bool FileIsOpen)
         this.radioButtonCurvaEntera.TabIndex = 14;
         this.radioButtonCurvaEntera.TabStop = false;
         this.radioButtonCurvaEntera.Text = "Curva con medida entera";
+        this.radioButtonCurvaEntera.CheckedChanged += new System.EventHandler(this.radioButtonCurvaEntera_CheckedChanged);
         // 
         // radioButtonCurvaPorcentaje
         // 
@@ -1249,6 +1250,16 @@ public GestionWorksSectEx(string FolderJob, string FolderApp, bool FileIsOpen)
         if (radioButtonCurvaPorcentaje.Checked)
         {
             TypeCurveToDraw = TypesPoint.TypeCuves.Percent;
+            MapJob.MapJob.MainFileHeader.TypeGuie = (int)TypeCurveToDraw;
+            MapJob.MapJob.SaveListsToFileV1(false);
+        }
+    }
+    //---------------
+    void radioButtonCurvaEntera_CheckedChanged(object sender, System.EventArgs e)
+    {
+        if (radioButtonCurvaEntera.Checked)
+        {
+            TypeCurveToDraw = TypesPoint.TypeCuves.All;
             MapJob.MapJob.MainFileHeader.TypeGuie = (int)TypeCurveToDraw;
             MapJob.MapJob.SaveListsToFileV1(false);
         }
@@ -1994,8 +2005,6 @@ public GestionWorksSectEx(string FolderJob, string FolderApp, bool FileIsOpen)
                 case TypesPoint.TypeCuves.Percent:
                     radioButtonCurvaPorcentaje.Checked = true;
                     break;
-                // The "All" radio has no CheckedChanged handler, so choosing it by hand never
-                // changes or saves the job's guide type.
                 case TypesPoint.TypeCuves.All:
                     radioButtonCurvaEntera.Checked = true;
                     break;
@@ -2041,13 +2050,13 @@ public GestionWorksSectEx(string FolderJob, string FolderApp, bool FileIsOpen)
             TFPB_StdJob6.UDato = Curvas.CurvaClass.Hectareas.ToString("0.000");
             //--------
             Porcentaje = HarvInfoCompu.MainInfoCompu.LoteMap.Hectareas * 100f / Curvas.CurvaClass.Hectareas;
-            if (Porcentaje > 100d)
-            {
-                Porcentaje = 100d;
-            }
             if (double.IsInfinity(Porcentaje) || double.IsNaN(Porcentaje))
             {
                 Porcentaje = 0d;
+            }
+            if (Porcentaje > 100d)
+            {
+                Porcentaje = 100d;
             }
             TFPB_StdApp5.UDato = Porcentaje.ToString("0.000");
             //--------
