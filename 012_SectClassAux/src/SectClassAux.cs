@@ -67,12 +67,12 @@ namespace _SectClassAux
 			LabelTitle.Text = Title;
 			LabelTitle.ForeColor = Color.White;
 			LabelTitle.Font = new Font("Tahoma", 16F, FontStyle.Bold);
-			LabelTitle.SetBounds(10, 10, 480, 40);
+			LabelTitle.SetBounds(10, 10, 480, 60);
 			LabelText = new Label();
 			LabelText.Text = Text;
 			LabelText.ForeColor = Color.White;
 			LabelText.Font = new Font("Tahoma", 14F, FontStyle.Regular);
-			LabelText.SetBounds(10, 60, 480, 120);
+			LabelText.SetBounds(10, 75, 480, 110);
 			ButtonOK = new Button();
 			ButtonOK.Text = "OK";
 			ButtonOK.BackColor = Color.LightGray;
