@@ -35,6 +35,13 @@ namespace Example
 					return 1;
 			}
 			Application.Run(Pantalla);
+			// Lo que el gestor devuelve al programa principal: la labor y el mapa, estado y nombre
+			_GestionWorksSectEx.GestionWorksSectEx Gestion = Pantalla as _GestionWorksSectEx.GestionWorksSectEx;
+			if (Gestion != null)
+			{
+				Console.WriteLine("Job " + Gestion.ResuKeyGestionJob + " " + Gestion.ResuItemSelectedJob);
+				Console.WriteLine("Map " + Gestion.ResuKeyGestionApp + " " + Gestion.ResuItemSelectedApp);
+			}
 			return 0;
 		}
 	}
