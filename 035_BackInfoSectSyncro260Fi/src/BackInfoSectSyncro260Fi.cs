@@ -33,7 +33,7 @@ namespace _BackInfoSectSyncro260Fi
 		public ushort AnchoLabor;
 
 		/// <summary>
-		/// Si falta la clave o un valor, toma los valores de fabrica y los guarda.
+		/// Si falta la clave, toma los valores de fabrica y los guarda; un valor que falta se lee como 0.
 		/// </summary>
 		public void GetInfoFromRegistry()
 		{
