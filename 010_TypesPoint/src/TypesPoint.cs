@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace TypesPoint
 {
@@ -18,6 +19,17 @@ namespace TypesPoint
 	{
 		public double X;
 		public double Y;
+
+		/// <summary>
+		/// El punto de una linea "x y" de los archivos de labores y mapas, ya dividida en campos.
+		/// </summary>
+		public static CPointD Parse(string[] Campos)
+		{
+			CPointD Punto = new CPointD();
+			Punto.X = double.Parse(Campos[0], CultureInfo.InvariantCulture);
+			Punto.Y = double.Parse(Campos[1], CultureInfo.InvariantCulture);
+			return Punto;
+		}
 	}
 
 	/// <summary>

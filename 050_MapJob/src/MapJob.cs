@@ -92,10 +92,7 @@ namespace _MapJob
 						Leidos.Add(new List<CPointD>());
 						continue;
 					}
-					CPointD Punto = new CPointD();
-					Punto.X = double.Parse(Campos[0], CultureInfo.InvariantCulture);
-					Punto.Y = double.Parse(Campos[1], CultureInfo.InvariantCulture);
-					Leidos[Leidos.Count - 1].Add(Punto);
+					Leidos[Leidos.Count - 1].Add(CPointD.Parse(Campos));
 				}
 			}
 			catch

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
-using System.Globalization;
 using System.IO;
 using TypesPoint;
 
@@ -167,10 +166,7 @@ namespace _Curvas
 					{
 						continue;
 					}
-					CPointD Punto = new CPointD();
-					Punto.X = double.Parse(Campos[0], CultureInfo.InvariantCulture);
-					Punto.Y = double.Parse(Campos[1], CultureInfo.InvariantCulture);
-					Puntos.Add(Punto);
+					Puntos.Add(CPointD.Parse(Campos));
 				}
 			}
 			catch

@@ -228,10 +228,7 @@ namespace _ShpApp
 						Dosis.Add(Col >= 0 && Col < Fila.Length ? Fila[Col] : float.NaN);
 						continue;
 					}
-					CPointD Punto = new CPointD();
-					Punto.X = double.Parse(Campos[0], CultureInfo.InvariantCulture);
-					Punto.Y = double.Parse(Campos[1], CultureInfo.InvariantCulture);
-					Grados[Grados.Count - 1].Add(Punto);
+					Grados[Grados.Count - 1].Add(CPointD.Parse(Campos));
 				}
 			}
 			catch
