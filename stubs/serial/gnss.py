@@ -4,16 +4,9 @@ Reads UBX frames (B5 62 Class Id Len(U2 LE) Payload CK_A CK_B, 8-bit Fletcher ov
 appends each one received to $GNSS_LOG (default gnss_received.ubx). A CFG message (class 0x06) with a good
 checksum gets UBX-ACK-ACK for its class/id; a CFG-GNSS payload that is not 4 + 8*numConfigBlocks long
 gets UBX-ACK-NAK; a bad checksum gets no answer."""
-import os, sys
-inp, out = sys.stdin.buffer, sys.stdout.buffer
+import os
+from port import read, out
 log = os.environ.get("GNSS_LOG", "gnss_received.ubx")
-def read(n):
-    b = b""
-    while len(b) < n:
-        c = inp.read(n - len(b))
-        if not c: sys.exit(0)
-        b += c
-    return b
 def ubx(cls, id, payload):
     body = bytes([cls, id, len(payload) & 0xFF, len(payload) >> 8]) + payload
     a = b = 0

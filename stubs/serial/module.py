@@ -4,17 +4,10 @@ Frames as SyncDeviceToModuleEE sends them: AA 55 Cmd LenLo LenHi Data[Len] Sum, 
 Answers 06 (ACK) to a good frame and 15 (NAK) to a bad checksum or unknown command.
 'E': EEPROM image, written to $MODULE_EEPROM (default module_eeprom.bin).
 'F': next firmware block, kept; 'G': firmware complete, written to $MODULE_FIRMWARE (default module_firmware.bin)."""
-import os, sys
-inp, out = sys.stdin.buffer, sys.stdout.buffer
+import os
+from port import read, out
 eeprom = os.environ.get("MODULE_EEPROM", "module_eeprom.bin")
 firmware = os.environ.get("MODULE_FIRMWARE", "module_firmware.bin")
-def read(n):
-    b = b""
-    while len(b) < n:
-        c = inp.read(n - len(b))
-        if not c: sys.exit(0)
-        b += c
-    return b
 blocks = b""
 while True:
     if read(1) != b"\xaa" or read(1) != b"\x55": continue
