@@ -5,6 +5,7 @@ using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using _BackInfoSect;
+using _GetStringIdiomaLight;
 using _Max10SectConfMain;
 using _SectConfMain;
 using _TeclaConfIbTdLight;
@@ -189,6 +190,16 @@ public class DialogsTests : IDisposable
         BackInfoSect.GetInfoFromRegistry();
         Assert.True(BackInfoSect.PlayStop.SectionsToOffWithPlayInOff);
         Assert.Equal(BackInfoSect.ModesPlayStopSpeedZero.BackToOff, BackInfoSect.PlayStop.WithSpeedZero);
+
+        // The key titles come from the language table in the language chosen.
+        Assert.Equal("Stop pasa a off", ((TeclaConfIbTdLight)Key("TeclaStopInPlayOff")).Title0Text);
+        BackInfoSect.Idioma = 1;
+        BackInfoSect.SaveToRegistry();
+        Open(new PlayStop());
+        Assert.Equal(GetStringIdiomaLight.GetString(695, 1), ((TeclaConfIbTdLight)Key("TeclaStopInPlayOff")).Title0Text);
+        Assert.Equal("Con velocidad", ((TeclaConfIbTdLight)Key("TeclaVelocidadCero")).Title0Text);
+        BackInfoSect.Idioma = 0;
+        BackInfoSect.SaveToRegistry();
     }
 
     [Fact]

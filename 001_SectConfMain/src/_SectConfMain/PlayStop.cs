@@ -40,6 +40,7 @@ namespace _SectConfMain
 			IdiomaStrings.SI = GetStringIdiomaLight.GetString(701);		//M701 = "SI"
 			IdiomaStrings.NO = GetStringIdiomaLight.GetString(702);		//M702 = "NO"
 
+			Cambio_Idioma();
 			CambioValorTeclas();
 			
 		}
@@ -170,7 +171,7 @@ namespace _SectConfMain
 			this.TeclaVelocidadCero.TabIndex = 158;
 			this.TeclaVelocidadCero.Title0Color = System.Drawing.Color.White;
 			this.TeclaVelocidadCero.Title0Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold);
-			this.TeclaVelocidadCero.Title0Num = 790;
+			this.TeclaVelocidadCero.Title0Num = -1;
 			this.TeclaVelocidadCero.Title0Text = "Con velocidad";
 			this.TeclaVelocidadCero.Title0Y = 5;
 			this.TeclaVelocidadCero.Title1Color = System.Drawing.Color.White;
