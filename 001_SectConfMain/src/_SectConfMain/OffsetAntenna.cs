@@ -175,7 +175,7 @@ namespace _SectConfMain
 
 		private void Tecla_7_Click(object sender, System.EventArgs e)
 		{
-			if (Tecla_7.EditNumber("Traslacion X:", Tecla_7.Dato))
+			if (Tecla_7.EditNumber("Traslacion Y:", Tecla_7.Dato))
 			{
 				float valor = Convert.ToSingle(Tecla_7.Dato);
 				// Y between -2.5 and -0.1 (both excluded) snaps to -2.5, and Y below -10 clamps to
