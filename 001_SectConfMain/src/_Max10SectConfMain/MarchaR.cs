@@ -131,6 +131,7 @@ namespace _Max10SectConfMain
 				catch
 				{
 					message.MostrarOK(_BackInfoSect.BackInfoSect.Idioma, 75, 7);
+					ShowValues();
 				}
 			}
 		}
@@ -146,6 +147,7 @@ namespace _Max10SectConfMain
 				catch
 				{
 					message.MostrarOK(_BackInfoSect.BackInfoSect.Idioma, 75, 7);
+					ShowValues();
 				}
 			}
 		}
@@ -161,6 +163,7 @@ namespace _Max10SectConfMain
 				catch
 				{
 					message.MostrarOK(_BackInfoSect.BackInfoSect.Idioma, 75, 7);
+					ShowValues();
 				}
 			}
 		}
@@ -178,6 +181,7 @@ namespace _Max10SectConfMain
 				catch
 				{
 					message.MostrarOK(_BackInfoSect.BackInfoSect.Idioma, 75, 7);
+					ShowValues();
 				}
 			}
 		}
