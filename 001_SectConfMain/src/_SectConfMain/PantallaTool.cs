@@ -63,6 +63,7 @@ namespace _SectConfMain
 				System.Diagnostics.Process Proceso = new System.Diagnostics.Process();
 				Proceso.StartInfo.FileName = RutaAplicacion + "\\PantallaTool11.exe";
 				Proceso.Start();
+				Proceso.Dispose();
 			}
 			catch
 			{
@@ -77,6 +78,7 @@ namespace _SectConfMain
 				System.Diagnostics.Process Proceso = new System.Diagnostics.Process();
 				Proceso.StartInfo.FileName = RutaAplicacion + "\\ConfIbTDToolConectCE-253.exe";
 				Proceso.Start();
+				Proceso.Dispose();
 			}
 			catch
 			{
