@@ -34,6 +34,15 @@ public class AngleTrackerTests
         Assert.Equal(270f, tracker.Angle, 3);
         Assert.Equal(90f, tracker.OppositeAngle, 3);
     }
+
+    [Fact]
+    public void ASampleCountSetOnOneTrackerLeavesTheOtherAsItWas()
+    {
+        AngleTracker other = new AngleTracker();
+        new AngleTracker().SetSampleCount(40);
+        Assert.Equal(5, other.GetSampleCount());
+        other.Update();
+    }
 }
 
 public class MovingAverageFilterTests

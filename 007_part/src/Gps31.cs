@@ -28,24 +28,23 @@ internal sealed class AngleTracker
 
     internal float[] Tangents = new float[30];
 
-    private static int sampleCount = 5;
+    private int sampleCount = 5;
 
     public int GetSampleCount()
     {
-        return AngleTracker.sampleCount;
+        return this.sampleCount;
     }
 
     public void SetSampleCount(int count)
     {
-        AngleTracker.sampleCount = count;
-        // The sample count is static, so a new count applies to every tracker, but only this
-        // instance's arrays are resized.
-        this.Angles = new float[AngleTracker.sampleCount];
-        this.Tangents = new float[AngleTracker.sampleCount];
+        this.sampleCount = count;
+        // Each tracker keeps its own sample count, the length of its own arrays.
+        this.Angles = new float[this.sampleCount];
+        this.Tangents = new float[this.sampleCount];
         // Angle is in degrees; each slot is seeded with the current angle and its tangent, so the
         // first average equals the current angle.
         float tangent = (float)Math.Tan(3.141592653589793 * (double)this.Angle / 180.0);
-        for (int index = 0; index < AngleTracker.sampleCount; index = index + 1)
+        for (int index = 0; index < this.sampleCount; index = index + 1)
         {
             this.Angles[index] = this.Angle;
             this.Tangents[index] = tangent;
@@ -57,12 +56,12 @@ internal sealed class AngleTracker
         if (this.needsReset)
         {
             this.needsReset = false;
-            for (int index = 0; index < AngleTracker.sampleCount; index = index + 1)
+            for (int index = 0; index < this.sampleCount; index = index + 1)
             {
-                _GeometryWelvobex.GeometryGua.Angle.AverageGrade360(this.Angles, AngleTracker.sampleCount, this.Angle);
+                _GeometryWelvobex.GeometryGua.Angle.AverageGrade360(this.Angles, this.sampleCount, this.Angle);
             }
         }
-        this.Angle = _GeometryWelvobex.GeometryGua.Angle.AverageGrade360(this.Angles, AngleTracker.sampleCount, this.Angle);
+        this.Angle = _GeometryWelvobex.GeometryGua.Angle.AverageGrade360(this.Angles, this.sampleCount, this.Angle);
         // For example, 200 gives 380, which wraps to 20. Exactly 180 gives 360, which stays 360,
         // not 0.
         this.OppositeAngle = this.Angle + 180f;
