@@ -685,7 +685,7 @@ namespace _OpenGL
             // Draws with a clone of the font and disposes only the clone, so the caller's font
             // stays usable.
             var fuenteTamaño = (Font)fuente.Clone();
-            g.DrawString(texto, fuenteTamaño, new SolidBrush(Color.Black) ,0, 0);
+            g.DrawString(texto, fuenteTamaño, Brushes.Black ,0, 0);
             g.MeasureString(texto, fuente);
             fuenteTamaño.Dispose();
             g.Dispose();
@@ -695,6 +695,7 @@ namespace _OpenGL
                 myBitmap.Save(mStream, ImageFormat.Bmp);
                 miTex = OpenGLES.Texture.LoadStream(mStream, true);
             }
+            myBitmap.Dispose();
 
             //Establecemos los datos de la textura
             float[] Vertices = new float[] {
