@@ -220,11 +220,12 @@ namespace _BackInfoSectSyncro400Fi
 
 		public void GetInfoFromRegistry()
 		{
+			RegistryKey key = null;
 			try
 			{
 				// If the subkey is missing, OpenSubKey returns null and the first read throws, so
 				// the catch below restores factory defaults.
-				RegistryKey key = Registry.Users.OpenSubKey(StringTable.Decode(SettingsKeyId));
+				key = Registry.Users.OpenSubKey(StringTable.Decode(SettingsKeyId));
 				ReadCommonValues(key);
 				MasterGateTimer = ReadByte(key, -1292181353);
 				TimeForFlowZero = ReadByte(key, -1292181375);
@@ -235,9 +236,6 @@ namespace _BackInfoSectSyncro400Fi
 					TimeForFlowZero = 5;
 				}
 				ReadSectionPositions(key);
-				// Reached only when every read succeeds. After an exception the key is left for
-				// the finalizer to release.
-				key.Close();
 			}
 			catch
 			{
@@ -251,6 +249,10 @@ namespace _BackInfoSectSyncro400Fi
 					mensaje.ShowDialog();
 				}
 			}
+			finally
+			{
+				if (key != null) key.Close();
+			}
 		}
 
 		/// <summary>
@@ -260,28 +262,33 @@ namespace _BackInfoSectSyncro400Fi
 		/// </summary>
 		public void GetInfoFromRegistryNoMsn()
 		{
+			RegistryKey key = null;
 			try
 			{
-				RegistryKey key = Registry.Users.OpenSubKey(StringTable.Decode(SettingsKeyId));
+				key = Registry.Users.OpenSubKey(StringTable.Decode(SettingsKeyId));
 				ReadCommonValues(key);
 				ReadSectionPositions(key);
-				key.Close();
 			}
 			catch
 			{
 				ValoresFabrica();
 				SaveToRegistry();
 			}
+			finally
+			{
+				if (key != null) key.Close();
+			}
 		}
 
 		public void SaveToRegistry()
 		{
+			RegistryKey key = null;
 			try
 			{
 				// CreateSubKey opens the key or creates it if absent. A failure partway through
 				// leaves the values already written in place, with the rest keeping their previous
 				// contents.
-				RegistryKey key = Registry.Users.CreateSubKey(StringTable.Decode(SettingsKeyId));
+				key = Registry.Users.CreateSubKey(StringTable.Decode(SettingsKeyId));
 				Write(key, -1292180509, FlowPulsesInterLow);
 				Write(key, -1292180518, FlowPulsesInterHight);
 				Write(key, -1292180545, FlowResolution);
@@ -340,7 +347,6 @@ namespace _BackInfoSectSyncro400Fi
 				Write(key, -1292179687, NewPositionSections13);
 				Write(key, -1292179715, NewPositionSections14);
 				Write(key, -1292179759, NewPositionSections15);
-				key.Close();
 			}
 			catch
 			{
@@ -350,6 +356,10 @@ namespace _BackInfoSectSyncro400Fi
 				{
 					mensaje.ShowDialog();
 				}
+			}
+			finally
+			{
+				if (key != null) key.Close();
 			}
 		}
 
