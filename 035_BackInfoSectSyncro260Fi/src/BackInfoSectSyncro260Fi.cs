@@ -39,18 +39,19 @@ namespace _BackInfoSectSyncro260Fi
 		{
 			try
 			{
-				RegistryKey key = Registry.Users.OpenSubKey(KeyName);
-				FlowPulsesInterLow = Convert.ToByte((string)key.GetValue("FlowPulsesInterLow"));
-				FlowPulsesInterHight = Convert.ToByte((string)key.GetValue("FlowPulsesInterHight"));
-				FlowResolution = Convert.ToUInt16((string)key.GetValue("FlowResolution"));
-				Tolerancia = Convert.ToByte((string)key.GetValue("Tolerancia"));
-				FlowAverage = Convert.ToByte((string)key.GetValue("FlowAverage"));
-				PitKPropor = Convert.ToUInt16((string)key.GetValue("PitKPropor"));
-				PitKIntegral = Convert.ToUInt16((string)key.GetValue("PitKIntegral"));
-				PitTiempo = Convert.ToByte((string)key.GetValue("PitTiempo"));
-				PitMaxError = Convert.ToByte((string)key.GetValue("PitMaxError"));
-				AnchoLabor = Convert.ToUInt16((string)key.GetValue("AnchoLabor"));
-				key.Close();
+				using (RegistryKey key = Registry.Users.OpenSubKey(KeyName))
+				{
+					FlowPulsesInterLow = Convert.ToByte((string)key.GetValue("FlowPulsesInterLow"));
+					FlowPulsesInterHight = Convert.ToByte((string)key.GetValue("FlowPulsesInterHight"));
+					FlowResolution = Convert.ToUInt16((string)key.GetValue("FlowResolution"));
+					Tolerancia = Convert.ToByte((string)key.GetValue("Tolerancia"));
+					FlowAverage = Convert.ToByte((string)key.GetValue("FlowAverage"));
+					PitKPropor = Convert.ToUInt16((string)key.GetValue("PitKPropor"));
+					PitKIntegral = Convert.ToUInt16((string)key.GetValue("PitKIntegral"));
+					PitTiempo = Convert.ToByte((string)key.GetValue("PitTiempo"));
+					PitMaxError = Convert.ToByte((string)key.GetValue("PitMaxError"));
+					AnchoLabor = Convert.ToUInt16((string)key.GetValue("AnchoLabor"));
+				}
 			}
 			catch
 			{
@@ -61,18 +62,19 @@ namespace _BackInfoSectSyncro260Fi
 
 		public void SaveToRegistry()
 		{
-			RegistryKey key = Registry.Users.CreateSubKey(KeyName);
-			key.SetValue("FlowPulsesInterLow", Convert.ToString(FlowPulsesInterLow));
-			key.SetValue("FlowPulsesInterHight", Convert.ToString(FlowPulsesInterHight));
-			key.SetValue("FlowResolution", Convert.ToString(FlowResolution));
-			key.SetValue("Tolerancia", Convert.ToString(Tolerancia));
-			key.SetValue("FlowAverage", Convert.ToString(FlowAverage));
-			key.SetValue("PitKPropor", Convert.ToString(PitKPropor));
-			key.SetValue("PitKIntegral", Convert.ToString(PitKIntegral));
-			key.SetValue("PitTiempo", Convert.ToString(PitTiempo));
-			key.SetValue("PitMaxError", Convert.ToString(PitMaxError));
-			key.SetValue("AnchoLabor", Convert.ToString(AnchoLabor));
-			key.Close();
+			using (RegistryKey key = Registry.Users.CreateSubKey(KeyName))
+			{
+				key.SetValue("FlowPulsesInterLow", Convert.ToString(FlowPulsesInterLow));
+				key.SetValue("FlowPulsesInterHight", Convert.ToString(FlowPulsesInterHight));
+				key.SetValue("FlowResolution", Convert.ToString(FlowResolution));
+				key.SetValue("Tolerancia", Convert.ToString(Tolerancia));
+				key.SetValue("FlowAverage", Convert.ToString(FlowAverage));
+				key.SetValue("PitKPropor", Convert.ToString(PitKPropor));
+				key.SetValue("PitKIntegral", Convert.ToString(PitKIntegral));
+				key.SetValue("PitTiempo", Convert.ToString(PitTiempo));
+				key.SetValue("PitMaxError", Convert.ToString(PitMaxError));
+				key.SetValue("AnchoLabor", Convert.ToString(AnchoLabor));
+			}
 		}
 
 		/// <summary>
