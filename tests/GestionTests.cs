@@ -105,6 +105,15 @@ public class GestionTests : IDisposable
     }
 
     [Fact]
+    public void RepaintDisposesTheJobBitmapItReplaces()
+    {
+        Image old = Get<PictureBox>("pictureBoxJob").Image;
+        F.Refresh();
+        Assert.NotSame(old, Get<PictureBox>("pictureBoxJob").Image);
+        Assert.Throws<ArgumentException>(() => old.Width);
+    }
+
+    [Fact]
     public void NewJobReturnsNewUnlessTheNameIsTaken()
     {
         Assert.Contains("El nombre ya existe", Press("KIT_Cancel_Click", Modal.Yes, Typed("Lote1"), Modal.Yes));

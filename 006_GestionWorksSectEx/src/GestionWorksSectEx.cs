@@ -2113,9 +2113,12 @@ public GestionWorksSectEx(string FolderJob, string FolderApp, bool FileIsOpen)
     void ScreenOptions()
     {
         // A new bitmap is made at the current box size, because FlipScreen resizes the picture
-        // box.
+        // box. The bitmap and Graphics it replaces are disposed, or each repaint would keep them.
+        System.Drawing.Image ImagenAnterior = pictureBoxJob.Image;
         pictureBoxJob.Image = new System.Drawing.Bitmap(pictureBoxJob.Width,
                                                         pictureBoxJob.Height);
+        gr1.Dispose();
+        ImagenAnterior.Dispose();
         gr1 = System.Drawing.Graphics.FromImage(pictureBoxJob.Image);
         //----------
         MapJob.MapJob.SizeImage = pictureBoxJob.Size;
