@@ -51,9 +51,9 @@ public class GestionTests : IDisposable
         return string.Join("\n", Modal.Run(() => m.Invoke(F, new object[] { null, e }), answers).Seen);
     }
 
-    static Action<Form> Typed(string text)
+    static Action<Form> Typed(string text, DialogResult result = DialogResult.OK)
     {
-        return f => { ((CMensajesFP.CCargarText)f).TextIn.Text = text; f.DialogResult = DialogResult.OK; };
+        return f => { ((CMensajesFP.CCargarText)f).TextIn.Text = text; f.DialogResult = result; };
     }
 
     void Select(ListView list, string name)
@@ -114,9 +114,11 @@ public class GestionTests : IDisposable
     }
 
     [Fact]
-    public void NewJobReturnsNewUnlessTheNameIsTaken()
+    public void NewJobReturnsNewUnlessTheNameIsTakenEmptyOrCancelled()
     {
         Assert.Contains("El nombre ya existe", Press("KIT_Cancel_Click", Modal.Yes, Typed("Lote1"), Modal.Yes));
+        Press("KIT_Cancel_Click", Modal.Yes, Typed(""));
+        Press("KIT_Cancel_Click", Modal.Yes, Typed("Lote8", DialogResult.Cancel));
         Assert.Equal(GestionMapStates.Inerte, F.ResuKeyGestionJob);
         Press("KIT_Cancel_Click", Modal.Yes, Typed("Lote7"));
         Assert.Equal(GestionMapStates.New, F.ResuKeyGestionJob);
@@ -137,9 +139,12 @@ public class GestionTests : IDisposable
     }
 
     [Fact]
-    public void CopyRenamesEveryFileOfTheJob()
+    public void CopyRenamesEveryFileOfTheJobUnlessCancelled()
     {
         File.WriteAllText(Path.Combine(Jobs, "Lote1.bmp20cm"), "x");
+        Select(F.listViewJob, "Lote1");
+        Press("TFPS_OptionsJob_Copy_Click", Modal.Yes, Typed("Lote8", DialogResult.Cancel));
+        Assert.Equal("Lote1", F.listViewJob.Items[0].Text);
         Select(F.listViewJob, "Lote1");
         Press("TFPS_OptionsJob_Copy_Click", Modal.Yes, Typed("Lote9"));
         Assert.Equal(new[] { "Lote9.bmp20cm", "Lote9.eCurves2", "Lote9.eHead2", "Lote9.eLine2", "Lote9.rinfo", "Lote9.rmap" },

@@ -2146,7 +2146,9 @@ public GestionWorksSectEx(string FolderJob, string FolderApp, bool FileIsOpen)
             {
                 Mens1.MostrarOK(BackInfoSect.BackInfoSect.Idioma, 31, 32);
             }
-            else
+            // A cancelled dialog or an empty name makes no new job.
+            else if (TextName.DialogResult == System.Windows.Forms.DialogResult.OK &&
+                     TextName.TextIn.Text != string.Empty)
             {
                 ResuItemSelectedJob = TextName.TextIn.Text;
                 ResuKeyGestionJob = GestionMapStates.New;
@@ -2363,7 +2365,9 @@ public GestionWorksSectEx(string FolderJob, string FolderApp, bool FileIsOpen)
                 {
                     Mens1.MostrarOK(BackInfoSect.BackInfoSect.Idioma, 27, 32);
                 }
-                else
+                // A cancelled dialog or an empty name renames nothing.
+                else if (TextName.DialogResult == System.Windows.Forms.DialogResult.OK &&
+                         TextName.TextIn.Text != string.Empty)
                 {
                     //--------- Renombrar todos los archivos de la labor
                     string[] Extensions = { ".eErased2", ".eReference2", ".eCurves2", ".eLine2", ".eParallel2", ".eHead2",
