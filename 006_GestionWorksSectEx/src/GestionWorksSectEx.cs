@@ -1171,15 +1171,16 @@ public GestionWorksSectEx(string FolderJob, string FolderApp, bool FileIsOpen)
             {
                 ScreenGraph.Dispose();
             }
+            // The screen DC is released here, before the save, which may throw.
+            ReleaseDC(System.IntPtr.Zero,
+                      hdcSource);
         }
         //------------------------
+         using (Imaz)
          using (System.IO.FileStream Archivo = new System.IO.FileStream(FullPathName + ".jpeg", System.IO.FileMode.Create))
          {
              Imaz.Save(Archivo, System.Drawing.Imaging.ImageFormat.Jpeg);
          }
-        //------------------------
-        ReleaseDC(System.IntPtr.Zero,
-                  hdcSource);  
     }
     //--------------------------------
     void AplicarConfiguracion()
