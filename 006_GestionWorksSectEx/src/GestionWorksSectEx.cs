@@ -1349,6 +1349,7 @@ public GestionWorksSectEx(string FolderJob, string FolderApp, bool FileIsOpen)
             else
             {
                 Mens1.MostrarOK(BackInfoSect.BackInfoSect.Idioma, 27, 3);
+                FlipState = false;
             }
        }
        else
@@ -1374,7 +1375,7 @@ public GestionWorksSectEx(string FolderJob, string FolderApp, bool FileIsOpen)
     void GestionWorksSectEx_Click(object sender, System.EventArgs e)
     {
          // A click on the form or on the job picture toggles FlipState. With no selection,
-         // entering the enlarged view fails, but FlipState still flips.
+         // entering the enlarged view fails and FlipScreen sets FlipState back.
          FlipState = !FlipState;
          FlipScreen(FlipState);
     }
