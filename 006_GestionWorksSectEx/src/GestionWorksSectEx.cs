@@ -1826,14 +1826,15 @@ public GestionWorksSectEx(string FolderJob, string FolderApp, bool FileIsOpen)
             //-------------
             ShpApp.ShpApp.LoadListsFromFile(Text, false, default(TypesPoint.CPointD));
 
-            // Polygons are drawn only when the load reports no error. Otherwise the matching
-            // message is shown.
+            // Polygons are drawn only when the load reports no error. Otherwise the view is
+            // cleared, so the previous map is not left in it, and the matching message is shown.
             if (ShpApp.ShpApp.InfoMap.ErrorsShp == ShpApp.ErrorsShpApp.ErrorNone)
             {
                 ShpApp.ShpApp.DrawPolygonsGrfLight();
             }
             else
             {
+                gr2.Clear(System.Drawing.Color.White);
                 ShpApp_ErrorsShow();
             }
             //---------------------
