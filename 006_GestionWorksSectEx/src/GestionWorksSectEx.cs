@@ -2386,12 +2386,13 @@ public GestionWorksSectEx(string FolderJob, string FolderApp, bool FileIsOpen)
                     //----------
                     ResuItemSelectedJob = TextName.TextIn.Text;
                     ResuKeyGestionJob = GestionMapStates.Open;
+                    Cosa = TextName.TextIn.Text;
                 }
                 TextName.Close();
                 UpdateLists();
-                // This reloads ResuItemSelectedJob, which stays unchanged if the rename was
-                // refused because the name already exists.
-                LoadSectFromFile(ResuItemSelectedJob);
+                // This reloads the job by its new name, or by its old one if the rename was
+                // refused or cancelled.
+                LoadSectFromFile(Cosa);
             }
         }
         else
