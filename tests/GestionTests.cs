@@ -154,7 +154,7 @@ public class GestionTests : IDisposable
     }
 
     [Fact]
-    public void EraseSelectedLeavesTheBmp20cmAndEraseAllEmptiesTheFolder()
+    public void EraseSelectedErasesTheJobsFilesAndEraseAllEmptiesTheFolder()
     {
         File.WriteAllText(Path.Combine(Jobs, "Lote1.bmp20cm"), "x");
         File.WriteAllText(Path.Combine(Jobs, "Otro.txt"), "x");
@@ -163,7 +163,7 @@ public class GestionTests : IDisposable
         Assert.Contains("Seleccione una labor", Press("TFPS_OptionsJobApp_Reduccion_MouseDown", Modal.Yes));
         Select(F.listViewJob, "Lote1");
         Press("TFPS_OptionsJobApp_Reduccion_MouseDown", Modal.Yes);
-        Assert.Equal(new[] { "Lote1.bmp20cm", "Otro.txt" }, Names(Jobs));
+        Assert.Equal(new[] { "Otro.txt" }, Names(Jobs));
         Assert.Empty(F.listViewJob.Items);
         Press("TFPS_OptionsJobApp_Ampliacion_MouseDown", Modal.Yes);
         Assert.Empty(Directory.GetFiles(Jobs));

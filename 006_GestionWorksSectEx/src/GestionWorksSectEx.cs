@@ -2275,8 +2275,7 @@ public GestionWorksSectEx(string FolderJob, string FolderApp, bool FileIsOpen)
         {
             if (Mens1.MostrarSiNo(BackInfoSect.BackInfoSect.Idioma, 27, 28))
             {
-                // Each job file type is deleted only if it exists. ".bmp20cm" is not in this set
-                // and stays behind.
+                // Each job file type is deleted only if it exists.
                 if (System.IO.File.Exists(FolderWorks + "\\" +
                         listViewJob.Items[listViewJob.SelectedIndices[0]].Text + ".eErased2"))
                 {
@@ -2338,6 +2337,13 @@ public GestionWorksSectEx(string FolderJob, string FolderApp, bool FileIsOpen)
                 {
                     System.IO.File.Delete(FolderWorks + "\\" +
                         listViewJob.Items[listViewJob.SelectedIndices[0]].Text + ".sshp");
+                }
+                //------
+                if (System.IO.File.Exists(FolderWorks + "\\" +
+                        listViewJob.Items[listViewJob.SelectedIndices[0]].Text + ".bmp20cm"))
+                {
+                    System.IO.File.Delete(FolderWorks + "\\" +
+                        listViewJob.Items[listViewJob.SelectedIndices[0]].Text + ".bmp20cm");
                 }
                 //-----
                 UpdateLists();
