@@ -1171,15 +1171,16 @@ public GestionWorksSectEx(string FolderJob, string FolderApp, bool FileIsOpen)
             {
                 ScreenGraph.Dispose();
             }
+            // The screen DC is released here, before the save, which may throw.
+            ReleaseDC(System.IntPtr.Zero,
+                      hdcSource);
         }
         //------------------------
+         using (Imaz)
          using (System.IO.FileStream Archivo = new System.IO.FileStream(FullPathName + ".jpeg", System.IO.FileMode.Create))
          {
              Imaz.Save(Archivo, System.Drawing.Imaging.ImageFormat.Jpeg);
          }
-        //------------------------
-        ReleaseDC(System.IntPtr.Zero,
-                  hdcSource);  
     }
     //--------------------------------
     void AplicarConfiguracion()
@@ -1348,6 +1349,7 @@ public GestionWorksSectEx(string FolderJob, string FolderApp, bool FileIsOpen)
             else
             {
                 Mens1.MostrarOK(BackInfoSect.BackInfoSect.Idioma, 27, 3);
+                FlipState = false;
             }
        }
        else
@@ -1373,7 +1375,7 @@ public GestionWorksSectEx(string FolderJob, string FolderApp, bool FileIsOpen)
     void GestionWorksSectEx_Click(object sender, System.EventArgs e)
     {
          // A click on the form or on the job picture toggles FlipState. With no selection,
-         // entering the enlarged view fails, but FlipState still flips.
+         // entering the enlarged view fails and FlipScreen sets FlipState back.
          FlipState = !FlipState;
          FlipScreen(FlipState);
     }
@@ -1824,14 +1826,15 @@ public GestionWorksSectEx(string FolderJob, string FolderApp, bool FileIsOpen)
             //-------------
             ShpApp.ShpApp.LoadListsFromFile(Text, false, default(TypesPoint.CPointD));
 
-            // Polygons are drawn only when the load reports no error. Otherwise the matching
-            // message is shown.
+            // Polygons are drawn only when the load reports no error. Otherwise the view is
+            // cleared, so the previous map is not left in it, and the matching message is shown.
             if (ShpApp.ShpApp.InfoMap.ErrorsShp == ShpApp.ErrorsShpApp.ErrorNone)
             {
                 ShpApp.ShpApp.DrawPolygonsGrfLight();
             }
             else
             {
+                gr2.Clear(System.Drawing.Color.White);
                 ShpApp_ErrorsShow();
             }
             //---------------------
@@ -2113,9 +2116,12 @@ public GestionWorksSectEx(string FolderJob, string FolderApp, bool FileIsOpen)
     void ScreenOptions()
     {
         // A new bitmap is made at the current box size, because FlipScreen resizes the picture
-        // box.
+        // box. The bitmap and Graphics it replaces are disposed, or each repaint would keep them.
+        System.Drawing.Image ImagenAnterior = pictureBoxJob.Image;
         pictureBoxJob.Image = new System.Drawing.Bitmap(pictureBoxJob.Width,
                                                         pictureBoxJob.Height);
+        gr1.Dispose();
+        ImagenAnterior.Dispose();
         gr1 = System.Drawing.Graphics.FromImage(pictureBoxJob.Image);
         //----------
         MapJob.MapJob.SizeImage = pictureBoxJob.Size;
@@ -2143,7 +2149,9 @@ public GestionWorksSectEx(string FolderJob, string FolderApp, bool FileIsOpen)
             {
                 Mens1.MostrarOK(BackInfoSect.BackInfoSect.Idioma, 31, 32);
             }
-            else
+            // A cancelled dialog or an empty name makes no new job.
+            else if (TextName.DialogResult == System.Windows.Forms.DialogResult.OK &&
+                     TextName.TextIn.Text != string.Empty)
             {
                 ResuItemSelectedJob = TextName.TextIn.Text;
                 ResuKeyGestionJob = GestionMapStates.New;
@@ -2267,8 +2275,7 @@ public GestionWorksSectEx(string FolderJob, string FolderApp, bool FileIsOpen)
         {
             if (Mens1.MostrarSiNo(BackInfoSect.BackInfoSect.Idioma, 27, 28))
             {
-                // Each job file type is deleted only if it exists. ".bmp20cm" is not in this set
-                // and stays behind.
+                // Each job file type is deleted only if it exists.
                 if (System.IO.File.Exists(FolderWorks + "\\" +
                         listViewJob.Items[listViewJob.SelectedIndices[0]].Text + ".eErased2"))
                 {
@@ -2331,6 +2338,13 @@ public GestionWorksSectEx(string FolderJob, string FolderApp, bool FileIsOpen)
                     System.IO.File.Delete(FolderWorks + "\\" +
                         listViewJob.Items[listViewJob.SelectedIndices[0]].Text + ".sshp");
                 }
+                //------
+                if (System.IO.File.Exists(FolderWorks + "\\" +
+                        listViewJob.Items[listViewJob.SelectedIndices[0]].Text + ".bmp20cm"))
+                {
+                    System.IO.File.Delete(FolderWorks + "\\" +
+                        listViewJob.Items[listViewJob.SelectedIndices[0]].Text + ".bmp20cm");
+                }
                 //-----
                 UpdateLists();
             }
@@ -2360,7 +2374,9 @@ public GestionWorksSectEx(string FolderJob, string FolderApp, bool FileIsOpen)
                 {
                     Mens1.MostrarOK(BackInfoSect.BackInfoSect.Idioma, 27, 32);
                 }
-                else
+                // A cancelled dialog or an empty name renames nothing.
+                else if (TextName.DialogResult == System.Windows.Forms.DialogResult.OK &&
+                         TextName.TextIn.Text != string.Empty)
                 {
                     //--------- Renombrar todos los archivos de la labor
                     string[] Extensions = { ".eErased2", ".eReference2", ".eCurves2", ".eLine2", ".eParallel2", ".eHead2",
@@ -2376,12 +2392,13 @@ public GestionWorksSectEx(string FolderJob, string FolderApp, bool FileIsOpen)
                     //----------
                     ResuItemSelectedJob = TextName.TextIn.Text;
                     ResuKeyGestionJob = GestionMapStates.Open;
+                    Cosa = TextName.TextIn.Text;
                 }
                 TextName.Close();
                 UpdateLists();
-                // This reloads ResuItemSelectedJob, which stays unchanged if the rename was
-                // refused because the name already exists.
-                LoadSectFromFile(ResuItemSelectedJob);
+                // This reloads the job by its new name, or by its old one if the rename was
+                // refused or cancelled.
+                LoadSectFromFile(Cosa);
             }
         }
         else
