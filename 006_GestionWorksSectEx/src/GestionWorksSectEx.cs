@@ -1681,8 +1681,7 @@ public GestionWorksSectEx(string FolderJob, string FolderApp, bool FileIsOpen)
             {
                 try
                 {
-                    // A non-numeric entry throws and is swallowed by the empty catch. Nothing is
-                    // saved then.
+                    // A non-numeric entry throws: nothing is saved then, and message 75/7 says so.
                     ShpApp.ShpApp.MainFileHeader1.ColDosis=System.Convert.ToInt32(ValueCOl.ResuValue);
                     //--------
                     ShpApp.ShpApp.MainFileHeader1.SaveMainFileHeader(FolderApplication + "\\" +
@@ -1699,7 +1698,10 @@ public GestionWorksSectEx(string FolderJob, string FolderApp, bool FileIsOpen)
                     //--------
                     ApShpApp_Update(listViewApp.Items[listViewApp.SelectedIndices[0]].Text);
                 }
-                catch { }
+                catch
+                {
+                    Mens1.MostrarOK(BackInfoSect.BackInfoSect.Idioma, 75, 7);
+                }
             }
             //-------------
             ValueCOl.Close();
