@@ -19,34 +19,22 @@ internal struct Vertex
     private float y;
     private float z;
 
-    public float X()
+    public float X
     {
-        return x;
+        get { return x; }
+        set { x = value; }
     }
 
-    public void X(float value)
+    public float Y
     {
-        x = value;
+        get { return y; }
+        set { y = value; }
     }
 
-    public float Y()
+    public float Z
     {
-        return y;
-    }
-
-    public void Y(float value)
-    {
-        y = value;
-    }
-
-    public float Z()
-    {
-        return z;
-    }
-
-    public void Z(float value)
-    {
-        z = value;
+        get { return z; }
+        set { z = value; }
     }
 }
 
@@ -122,10 +110,10 @@ namespace _OpenGL
         /// <summary>
         /// Copies element 1 over element 0. The array needs at least two elements.
         /// </summary>
-        public static void DibujarAlPedo(CPointF[] Torverel)
+        public static void DibujarAlPedo(CPointF[] puntos)
         {
 
-            Torverel[0] = Torverel[1];
+            puntos[0] = puntos[1];
 
         }
 
@@ -145,8 +133,8 @@ namespace _OpenGL
             int arrCol = 0;
             for (int i = 0; i < Poly.Length; i++)
             {
-                Vertices[arrVer] = (Poly[i].X);
-                Vertices[arrVer + 1] = (Poly[i].Y);
+                Vertices[arrVer] = Poly[i].X;
+                Vertices[arrVer + 1] = Poly[i].Y;
                 Vertices[arrVer + 2] = 0;
                 arrVer += 3;
                 // Dividing by 255.999 maps 0..255 to just below 0..1. For example, 255 gives about
@@ -196,8 +184,8 @@ namespace _OpenGL
             int arrCol = 0;
             for (int i = 0; i < Poly.Length; i++)
             {
-                Vertices[arrVer] = (Poly[i].X);
-                Vertices[arrVer + 1] = (Poly[i].Y);
+                Vertices[arrVer] = Poly[i].X;
+                Vertices[arrVer + 1] = Poly[i].Y;
                 Vertices[arrVer + 2] = 0;
                 arrVer += 3;
                 ColorArrays[arrCol] = (float)(color.R / 255.999);
@@ -252,9 +240,8 @@ namespace _OpenGL
                 ColorArrays[arrCol + 2] = (float)(color.B / 255.999);
                 ColorArrays[arrCol + 3] = transparencia;
                 arrCol += 4;
-                // Steps 4 bytes, the size of a float, to the next element.
-                pPolygonX = (float*)((IntPtr)pPolygonX + 4);
-                pPolygonY = (float*)((IntPtr)pPolygonY + 4);
+                pPolygonX++;
+                pPolygonY++;
             }
             if (Vertices.Length > 0)
             {
@@ -395,8 +382,8 @@ namespace _OpenGL
                 int arrCol = 0;
                 for (int i = 0; i < LinegFigure.Count; i++)
                 {
-                    Vertices[arrVer] = (LinegFigure[i].X);
-                    Vertices[arrVer + 1] = (LinegFigure[i].Y);
+                    Vertices[arrVer] = LinegFigure[i].X;
+                    Vertices[arrVer + 1] = LinegFigure[i].Y;
                     Vertices[arrVer + 2] = 0;
                     arrVer += 3;
                     ColorArrays[arrCol] = (float)(color.R / 255.999);
@@ -436,7 +423,7 @@ namespace _OpenGL
             int minor;
             egl.Initialize(display, out major, out minor);
             int[] attributes = Util.getAtributosOpenGL();
-            if (!(egl.ChooseConfig(display, attributes, configs, configs.Length, out configCount)) || (configCount < 1))
+            if (!egl.ChooseConfig(display, attributes, configs, configs.Length, out configCount) || configCount < 1)
             {
                 throw new InvalidOperationException("No hay ninguna configuración disponible.");
             }
@@ -476,28 +463,21 @@ namespace _OpenGL
             float[] ColorArrays;
             LinkedList<Vertex> ldp = new LinkedList<Vertex>();
             float radianes;
-            float[] _pts;
             // Locks on the point array itself, so threads that lock the same array cannot change
             // it while it is being copied. Drawing happens after the lock is released, using only
             // the copy.
-            System.Threading.Monitor.Enter(_pts = puntos);
-            try
+            lock (puntos)
             {
-                radianes = Util.gradoaRadian((angulo + 90f));
+                radianes = Util.gradoaRadian(angulo + 90f);
                 for (int i = 0; i < puntos.Length; i += 2)
                 {
-                    Vertex ng;
-                    ng = new Vertex();
-                    ng.X(puntos[i] + (float)(Math.Cos((double)radianes) * (longitudCosechadora / 2f)));
-                    ng.Y(puntos[i + 1] + (float)(Math.Sin((double)radianes) * (longitudCosechadora / 2f)));
+                    Vertex ng = new Vertex();
+                    ng.X = puntos[i] + (float)(Math.Cos(radianes) * (longitudCosechadora / 2f));
+                    ng.Y = puntos[i + 1] + (float)(Math.Sin(radianes) * (longitudCosechadora / 2f));
                     // Every vertex gets Z = -50, unlike the other overloads, which use 0.
-                    ng.Z(-50f);
+                    ng.Z = -50f;
                     ldp.AddLast(ng);
                 }
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(_pts);
             }
             Vertices = new float[ldp.Count * 3];
             ColorArrays = new float[ldp.Count * 4];
@@ -505,9 +485,9 @@ namespace _OpenGL
             arrCol = 0;
             foreach (Vertex pm in ldp)
             {
-                Vertices[arrVer] = (pm.X());
-                Vertices[arrVer + 1] = (pm.Y());
-                Vertices[arrVer + 2] = (pm.Z());
+                Vertices[arrVer] = pm.X;
+                Vertices[arrVer + 1] = pm.Y;
+                Vertices[arrVer + 2] = pm.Z;
                 arrVer += 3;
                 ColorArrays[arrCol] = (float)(color.R / 255.999);
                 ColorArrays[arrCol + 1] = (float)(color.G / 255.999);
@@ -544,24 +524,17 @@ namespace _OpenGL
             int arrCol;
             float[] ColorArrays;
             LinkedList<Vertex> ldp = new LinkedList<Vertex>();
-            float[] _pts;
-            System.Threading.Monitor.Enter(_pts = puntos);
-            try
+            lock (puntos)
             {
-                Util.gradoaRadian((angulo + 90f));
+                Util.gradoaRadian(angulo + 90f);
                 for (int i = 0; i < puntos.Length; i += 2)
                 {
-                    Vertex ng;
-                    ng = new Vertex();
-                    ng.X(puntos[i]);
-                    ng.Y(puntos[i + 1]);
-                    ng.Z(-50f);
+                    Vertex ng = new Vertex();
+                    ng.X = puntos[i];
+                    ng.Y = puntos[i + 1];
+                    ng.Z = -50f;
                     ldp.AddLast(ng);
                 }
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(_pts);
             }
             Vertices = new float[ldp.Count * 3];
             ColorArrays = new float[ldp.Count * 4];
@@ -569,9 +542,9 @@ namespace _OpenGL
             arrCol = 0;
             foreach (Vertex pm in ldp)
             {
-                Vertices[arrVer] = (pm.X());
-                Vertices[arrVer + 1] = (pm.Y());
-                Vertices[arrVer + 2] = (pm.Z());
+                Vertices[arrVer] = pm.X;
+                Vertices[arrVer + 1] = pm.Y;
+                Vertices[arrVer + 2] = pm.Z;
                 arrVer += 3;
                 ColorArrays[arrCol] = (float)(color.R / 255.999);
                 ColorArrays[arrCol + 1] = (float)(color.G / 255.999);
@@ -608,25 +581,18 @@ namespace _OpenGL
             float[] Vertices;
             int arrVer;
             int arrCol;
-            float[] _pts;
             LinkedList<Vertex> ldp = new LinkedList<Vertex>();
-            System.Threading.Monitor.Enter(_pts = puntos);
-            try
+            lock (puntos)
             {
                 // Reads three floats per vertex but keeps only x and y. Z is always set to 0.
                 for (int i = 0; i < puntos.Length; i += 3)
                 {
-                    Vertex ng;
-                    ng = new Vertex();
-                    ng.X(puntos[i]);
-                    ng.Y(puntos[i + 1]);
-                    ng.Z(0);
+                    Vertex ng = new Vertex();
+                    ng.X = puntos[i];
+                    ng.Y = puntos[i + 1];
+                    ng.Z = 0;
                     ldp.AddLast(ng);
                 }
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(_pts);
             }
             Vertices = new float[ldp.Count * 3];
 
@@ -635,9 +601,9 @@ namespace _OpenGL
             arrCol = 0;
             foreach (Vertex pm in ldp)
             {
-                Vertices[arrVer] = (pm.X());
-                Vertices[arrVer + 1] = (pm.Y());
-                Vertices[arrVer + 2] = (pm.Z());
+                Vertices[arrVer] = pm.X;
+                Vertices[arrVer + 1] = pm.Y;
+                Vertices[arrVer + 2] = pm.Z;
                 arrVer += 3;
                 ColorArrays[arrCol] = (float)(color.R / 255.999);
                 ColorArrays[arrCol + 1] = (float)(color.G / 255.999);
