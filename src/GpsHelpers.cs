@@ -43,8 +43,8 @@ internal sealed class AngleTracker
         this.Tangents = new float[this.sampleCount];
         // Angle is in degrees; each slot is seeded with the current angle and its tangent, so the
         // first average equals the current angle.
-        float tangent = (float)Math.Tan(3.141592653589793 * (double)this.Angle / 180.0);
-        for (int index = 0; index < this.sampleCount; index = index + 1)
+        float tangent = (float)Math.Tan(Math.PI * this.Angle / 180.0);
+        for (int index = 0; index < this.sampleCount; index++)
         {
             this.Angles[index] = this.Angle;
             this.Tangents[index] = tangent;
@@ -56,7 +56,7 @@ internal sealed class AngleTracker
         if (this.needsReset)
         {
             this.needsReset = false;
-            for (int index = 0; index < this.sampleCount; index = index + 1)
+            for (int index = 0; index < this.sampleCount; index++)
             {
                 _GeometryWelvobex.GeometryGua.Angle.AverageGrade360(this.Angles, this.sampleCount, this.Angle);
             }
@@ -99,7 +99,7 @@ internal sealed class MovingAverageFilter
             float sum = 0f;
             // Average holds the new reading on entry. With history 1,2,3,4 and reading 10, the
             // history becomes 10,1,2,3,4 and the average 20/5 = 4.
-            for (int index = this.WindowSize - 1; index > 0; index = index - 1)
+            for (int index = this.WindowSize - 1; index > 0; index--)
             {
                 MovingAverageFilter.history[index] = MovingAverageFilter.history[index - 1];
                 sum = sum + MovingAverageFilter.history[index];
@@ -110,7 +110,7 @@ internal sealed class MovingAverageFilter
             return;
         }
         // Disabling clears the window, so averaging restarts from zeros.
-        for (int index = 0; index < this.WindowSize; index = index + 1)
+        for (int index = 0; index < this.WindowSize; index++)
         {
             MovingAverageFilter.history[index] = 0f;
         }

@@ -14,10 +14,9 @@ internal sealed class Resources2
     {
         // Built on the first call, then reused; there is no lock, so simultaneous first calls may
         // each build one.
-        if ((object.ReferenceEquals(resourceManager, null)))
+        if (object.ReferenceEquals(resourceManager, null))
         {
-            global::System.Resources.ResourceManager manager = new global::System.Resources.ResourceManager(h.aw(2024768986), typeof(Resources2).Assembly);
-            resourceManager = manager;
+            resourceManager = new global::System.Resources.ResourceManager(h.aw(2024768986), typeof(Resources2).Assembly);
         }
         return resourceManager;
     }
@@ -37,13 +36,11 @@ internal sealed class Resources2
     {
         // With a null culture the lookup uses the current UI culture; a missing resource returns
         // null.
-        object resource = GetResourceManager().GetObject(h.aw(2024768977), resourceCulture);
-        return ((global::System.Drawing.Bitmap)(resource));
+        return (global::System.Drawing.Bitmap)GetResourceManager().GetObject(h.aw(2024768977), resourceCulture);
     }
 
     internal static global::System.Drawing.Bitmap GetSecondaryBitmap()
     {
-        object resource = GetResourceManager().GetObject(h.aw(2024769017), resourceCulture);
-        return ((global::System.Drawing.Bitmap)(resource));
+        return (global::System.Drawing.Bitmap)GetResourceManager().GetObject(h.aw(2024769017), resourceCulture);
     }
 }
