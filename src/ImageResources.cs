@@ -36,7 +36,7 @@ internal sealed class ImageResources
 		resourceCulture = culture;
 	}
 
-	internal static Bitmap GetBitmapOne()
+	internal static Bitmap GetPage1SelectedBitmap()
 	{
 		// A missing resource yields null, while a resource of another type makes the cast throw
 		// InvalidCastException.
@@ -44,31 +44,31 @@ internal sealed class ImageResources
 		return (Bitmap)image;
 	}
 
-	internal static Bitmap GetBitmapTwo()
+	internal static Bitmap GetPage1Bitmap()
 	{
 		object image = GetResourceManager().GetObject(ResourceStringCache.GetString(1069465834), resourceCulture);
 		return (Bitmap)image;
 	}
 
-	internal static Bitmap GetBitmapThree()
+	internal static Bitmap GetPage2SelectedBitmap()
 	{
 		object image = GetResourceManager().GetObject(ResourceStringCache.GetString(1069465849), resourceCulture);
 		return (Bitmap)image;
 	}
 
-	internal static Bitmap GetBitmapFour()
+	internal static Bitmap GetPage2Bitmap()
 	{
 		object image = GetResourceManager().GetObject(ResourceStringCache.GetString(1069465845), resourceCulture);
 		return (Bitmap)image;
 	}
 
-	internal static Bitmap GetBitmapFive()
+	internal static Bitmap GetPage3SelectedBitmap()
 	{
 		object image = GetResourceManager().GetObject(ResourceStringCache.GetString(1069465604), resourceCulture);
 		return (Bitmap)image;
 	}
 
-	internal static Bitmap GetBitmapSix()
+	internal static Bitmap GetPage3Bitmap()
 	{
 		object image = GetResourceManager().GetObject(ResourceStringCache.GetString(1069465616), resourceCulture);
 		return (Bitmap)image;

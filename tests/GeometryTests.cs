@@ -76,8 +76,8 @@ public class ResourceTests
     [Fact]
     public void ResourceSetsGiveTheirPlaceholderBitmaps()
     {
-        Assert.NotNull(ImageResources.GetBitmapOne());
-        Assert.NotNull(ImageResources.GetBitmapSix());
+        Assert.NotNull(ImageResources.GetPage1SelectedBitmap());
+        Assert.NotNull(ImageResources.GetPage3Bitmap());
         Assert.NotNull(Resources2.GetPrimaryBitmap());
         Assert.NotNull(Resources2.GetSecondaryBitmap());
     }

@@ -902,26 +902,26 @@ namespace _SectConfMain
         {
             string sTitle1 = _GetStringIdiomaLight.GetStringIdiomaLight.GetString(445);
 
-            btnMonitorInstal.ImageBack0 = ImageResources.GetBitmapTwo();
-            btnMonitorFase2.ImageBack0 = ImageResources.GetBitmapFour();
-            btnMonitorExtra.ImageBack0 = ImageResources.GetBitmapSix();
+            btnMonitorInstal.ImageBack0 = ImageResources.GetPage1Bitmap();
+            btnMonitorFase2.ImageBack0 = ImageResources.GetPage2Bitmap();
+            btnMonitorExtra.ImageBack0 = ImageResources.GetPage3Bitmap();
 
             switch (_BackInfoSect.BackInfoSect.MenuConfReventa)
             {
                 case 0:
                     pnl1.BringToFront();
                     this.Text = sTitle1 + " 1/3";
-                    btnMonitorInstal.ImageBack0 = ImageResources.GetBitmapOne();
+                    btnMonitorInstal.ImageBack0 = ImageResources.GetPage1SelectedBitmap();
                     break;
                 case 1:
                     pnl2.BringToFront();
                     this.Text = sTitle1 + " 2/3";
-                    btnMonitorFase2.ImageBack0 = ImageResources.GetBitmapThree();
+                    btnMonitorFase2.ImageBack0 = ImageResources.GetPage2SelectedBitmap();
                     break;
                 case 2:
                     pnl3.BringToFront();
                     this.Text = sTitle1 + " 3/3";
-                    btnMonitorExtra.ImageBack0 = ImageResources.GetBitmapFive();
+                    btnMonitorExtra.ImageBack0 = ImageResources.GetPage3SelectedBitmap();
                     break;
             }
         }
