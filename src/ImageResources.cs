@@ -17,8 +17,7 @@ internal sealed class ImageResources
 		// Built on the first request and reused for every later call.
 		if (object.ReferenceEquals(resourceManager, null))
 		{
-			ResourceManager manager = new ResourceManager(ResourceStringCache.GetString(1069465793), typeof(ImageResources).Assembly);
-			resourceManager = manager;
+			resourceManager = new ResourceManager(ResourceStringCache.GetString(1069465793), typeof(ImageResources).Assembly);
 		}
 
 		return resourceManager;
@@ -40,37 +39,31 @@ internal sealed class ImageResources
 	{
 		// A missing resource yields null, while a resource of another type makes the cast throw
 		// InvalidCastException.
-		object image = GetResourceManager().GetObject(ResourceStringCache.GetString(1069465822), resourceCulture);
-		return (Bitmap)image;
+		return (Bitmap)GetResourceManager().GetObject(ResourceStringCache.GetString(1069465822), resourceCulture);
 	}
 
 	internal static Bitmap GetPage1Bitmap()
 	{
-		object image = GetResourceManager().GetObject(ResourceStringCache.GetString(1069465834), resourceCulture);
-		return (Bitmap)image;
+		return (Bitmap)GetResourceManager().GetObject(ResourceStringCache.GetString(1069465834), resourceCulture);
 	}
 
 	internal static Bitmap GetPage2SelectedBitmap()
 	{
-		object image = GetResourceManager().GetObject(ResourceStringCache.GetString(1069465849), resourceCulture);
-		return (Bitmap)image;
+		return (Bitmap)GetResourceManager().GetObject(ResourceStringCache.GetString(1069465849), resourceCulture);
 	}
 
 	internal static Bitmap GetPage2Bitmap()
 	{
-		object image = GetResourceManager().GetObject(ResourceStringCache.GetString(1069465845), resourceCulture);
-		return (Bitmap)image;
+		return (Bitmap)GetResourceManager().GetObject(ResourceStringCache.GetString(1069465845), resourceCulture);
 	}
 
 	internal static Bitmap GetPage3SelectedBitmap()
 	{
-		object image = GetResourceManager().GetObject(ResourceStringCache.GetString(1069465604), resourceCulture);
-		return (Bitmap)image;
+		return (Bitmap)GetResourceManager().GetObject(ResourceStringCache.GetString(1069465604), resourceCulture);
 	}
 
 	internal static Bitmap GetPage3Bitmap()
 	{
-		object image = GetResourceManager().GetObject(ResourceStringCache.GetString(1069465616), resourceCulture);
-		return (Bitmap)image;
+		return (Bitmap)GetResourceManager().GetObject(ResourceStringCache.GetString(1069465616), resourceCulture);
 	}
 }
