@@ -102,8 +102,8 @@ namespace _SectConfMain
         /// <summary>
         /// Filled from the registry in the constructor. This is the copy that the mode tiles, the
         /// flow-resolution tile and the Pulve400/600 factory reset read, change and save. The
-        /// export handler reloads it after its dialog, so any change not yet saved is dropped at
-        /// that point.
+        /// export handler saves it before its dialog and reloads it after, so it then holds what
+        /// the dialog stored.
         /// </summary>
         private _BackInfoSectSyncro400Fi.BackInfoSectSyncro400Fi uCSyncroLight = default(_BackInfoSectSyncro400Fi.BackInfoSectSyncro400Fi);
 
