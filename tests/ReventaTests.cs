@@ -141,7 +141,7 @@ public class ReventaTests
                 Call(form, "tclModuleMFR_MouseDown");
                 Assert.Equal(S(text), Dato(form, "tclModuleMFR"));
             }
-            Call(form, "tclModuleSwichera_MouseDown_1");
+            Call(form, "tclModuleSwichera_MouseDown");
             Assert.Equal(ModuleSwichera.Remote485, BackInfoSect.ModuleSwichera1);
             Assert.Equal(S(705), Dato(form, "tclModuleSwichera"));
 
@@ -192,7 +192,7 @@ public class ReventaTests
         {
             Modal.Run(() =>
             {
-                foreach (string h in new[] { "tclPortAntena_Click", "tclPortModule_Click", "btnModuleMFR_MouseDown", "tclModuleSwichera_MouseDown", "tclTypeAntena_Click" })
+                foreach (string h in new[] { "tclPortAntena_Click", "tclPortModule_Click", "btnModuleMFR_MouseDown", "tclPortModuleSwichera_MouseDown", "tclTypeAntena_Click" })
                     Call(form, h);
             }, port, port, port, port, f => Key(f, "Ublox"));
             Assert.Equal(1, BackInfoSect.TypeAntena);

@@ -1233,10 +1233,9 @@ namespace _SectConfMain
         }
 
         /// <summary>
-        /// Wired to the tclPortModuleSwichera tile and edits the Swichera port. The
-        /// tclModuleSwichera tile uses the _1 handler below.
+        /// Edits the Swichera port.
         /// </summary>
-        private void tclModuleSwichera_MouseDown(object sender, MouseEventArgs e)
+        private void tclPortModuleSwichera_MouseDown(object sender, MouseEventArgs e)
         {
             _CPorts.PortFP PortFP1 = new _CPorts.PortFP(_BackInfoSect.BackInfoSect.PortModuleSwicheraNumber,
                 _BackInfoSect.BackInfoSect.PortModuleSwicheraSpeed);
@@ -1253,7 +1252,7 @@ namespace _SectConfMain
         /// Toggles between No and Remote485; any other stored value is left as is. The change stays
         /// in memory only.
         /// </summary>
-        private void tclModuleSwichera_MouseDown_1(object sender, MouseEventArgs e)
+        private void tclModuleSwichera_MouseDown(object sender, MouseEventArgs e)
         {
             switch (_BackInfoSect.BackInfoSect.ModuleSwichera1)
             {
@@ -2077,7 +2076,7 @@ namespace _SectConfMain
             this.tclPortModuleSwichera.UnitNum = -1;
             this.tclPortModuleSwichera.UnitText = "";
             this.tclPortModuleSwichera.UnitY = 72;
-            this.tclPortModuleSwichera.MouseDown += new System.Windows.Forms.MouseEventHandler(this.tclModuleSwichera_MouseDown);
+            this.tclPortModuleSwichera.MouseDown += new System.Windows.Forms.MouseEventHandler(this.tclPortModuleSwichera_MouseDown);
             // btnModuleMFR
             this.btnModuleMFR.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
             this.btnModuleMFR.Dato = "";
@@ -2137,7 +2136,7 @@ namespace _SectConfMain
             this.tclModuleSwichera.UnitNum = -1;
             this.tclModuleSwichera.UnitText = "";
             this.tclModuleSwichera.UnitY = 72;
-            this.tclModuleSwichera.MouseDown += new System.Windows.Forms.MouseEventHandler(this.tclModuleSwichera_MouseDown_1);
+            this.tclModuleSwichera.MouseDown += new System.Windows.Forms.MouseEventHandler(this.tclModuleSwichera_MouseDown);
             // tclModuleMFR
             this.tclModuleMFR.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
             this.tclModuleMFR.Dato = ResourceStringCache.cc(1069472911);
