@@ -183,16 +183,16 @@ namespace _SectConfMain
 				// or 0.05 stay as typed.
 				if (valor < -0.1 && valor > -2.5) 
 				{
-					BackInfoSect.OffsetAntenaY = (double)-2.5; 
+					BackInfoSect.OffsetAntenaY = -2.5; 
 					MensajeOk.MostrarOK(BackInfoSect.Idioma,58,377);
 				}
-				else if (valor < (float)-10) 
+				else if (valor < -10) 
 				{
-					BackInfoSect.OffsetAntenaY = (double)-10; 
+					BackInfoSect.OffsetAntenaY = -10; 
 					MensajeOk.MostrarOK(BackInfoSect.Idioma,58,377);
 				}
 				else
-					BackInfoSect.OffsetAntenaY = (double)valor;
+					BackInfoSect.OffsetAntenaY = valor;
 			}
 			// Redraws from the stored value so the key shows the clamped figure, or the previous
 			// one if the edit was cancelled.
