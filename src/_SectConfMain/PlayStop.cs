@@ -281,7 +281,6 @@ namespace _SectConfMain
 
 		private void TeclaVelocidadCero_Click(object sender, System.EventArgs e)
 		{
-			BackInfoSect.ModesPlayStopSpeedZero valor = BackInfoSect.PlayStop.WithSpeedZero;
 			// Steps through the modes 0 → 1 → 2 → 0. For example, BackToOffButCanContinue (2) + 1
 			// = 3, which is above 2, so it wraps to AsIs. This relies on the three modes being
 			// numbered 0 to 2 in order.
