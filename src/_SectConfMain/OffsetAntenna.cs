@@ -149,14 +149,14 @@ namespace _SectConfMain
 
 		private void Cambio_Idioma()
 		{
-			foreach (Control t in this.Controls)
+			foreach (Control control in this.Controls)
 			{
-				if (t is TeclaConfIbTdLight)
+				if (control is TeclaConfIbTdLight)
 				{
-					TeclaConfIbTdLight tt = (TeclaConfIbTdLight)t;
-					if (tt.Title0Num != -1) tt.Title0Text = GetStringIdiomaLight.GetString(tt.Title0Num);
-					if (tt.Title1Num != -1) tt.Title1Text = GetStringIdiomaLight.GetString(tt.Title1Num);
-					if (tt.UnitNum != -1) tt.UnitText = GetStringIdiomaLight.GetString(tt.UnitNum);
+					TeclaConfIbTdLight tecla = (TeclaConfIbTdLight)control;
+					if (tecla.Title0Num != -1) tecla.Title0Text = GetStringIdiomaLight.GetString(tecla.Title0Num);
+					if (tecla.Title1Num != -1) tecla.Title1Text = GetStringIdiomaLight.GetString(tecla.Title1Num);
+					if (tecla.UnitNum != -1) tecla.UnitText = GetStringIdiomaLight.GetString(tecla.UnitNum);
 				}
 			}
 		}
