@@ -149,14 +149,14 @@ namespace _SectConfMain
 
 		private void Cambio_Idioma()
 		{
-			foreach (Control t in this.Controls)
+			foreach (Control control in this.Controls)
 			{
-				if (t is TeclaConfIbTdLight)
+				if (control is TeclaConfIbTdLight)
 				{
-					TeclaConfIbTdLight tt = (TeclaConfIbTdLight)t;
-					if (tt.Title0Num != -1) tt.Title0Text = GetStringIdiomaLight.GetString(tt.Title0Num);
-					if (tt.Title1Num != -1) tt.Title1Text = GetStringIdiomaLight.GetString(tt.Title1Num);
-					if (tt.UnitNum != -1) tt.UnitText = GetStringIdiomaLight.GetString(tt.UnitNum);
+					TeclaConfIbTdLight tecla = (TeclaConfIbTdLight)control;
+					if (tecla.Title0Num != -1) tecla.Title0Text = GetStringIdiomaLight.GetString(tecla.Title0Num);
+					if (tecla.Title1Num != -1) tecla.Title1Text = GetStringIdiomaLight.GetString(tecla.Title1Num);
+					if (tecla.UnitNum != -1) tecla.UnitText = GetStringIdiomaLight.GetString(tecla.UnitNum);
 				}
 			}
 		}
@@ -183,16 +183,16 @@ namespace _SectConfMain
 				// or 0.05 stay as typed.
 				if (valor < -0.1 && valor > -2.5) 
 				{
-					BackInfoSect.OffsetAntenaY = (double)-2.5; 
+					BackInfoSect.OffsetAntenaY = -2.5; 
 					MensajeOk.MostrarOK(BackInfoSect.Idioma,58,377);
 				}
-				else if (valor < (float)-10) 
+				else if (valor < -10) 
 				{
-					BackInfoSect.OffsetAntenaY = (double)-10; 
+					BackInfoSect.OffsetAntenaY = -10; 
 					MensajeOk.MostrarOK(BackInfoSect.Idioma,58,377);
 				}
 				else
-					BackInfoSect.OffsetAntenaY = (double)valor;
+					BackInfoSect.OffsetAntenaY = valor;
 			}
 			// Redraws from the stored value so the key shows the clamped figure, or the previous
 			// one if the edit was cancelled.

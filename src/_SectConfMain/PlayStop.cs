@@ -240,14 +240,14 @@ namespace _SectConfMain
 
 		private void Cambio_Idioma()
 		{
-			foreach (Control t in this.Controls)
+			foreach (Control control in this.Controls)
 			{
-				if (t is TeclaConfIbTdLight)
+				if (control is TeclaConfIbTdLight)
 				{
-					TeclaConfIbTdLight tt = (TeclaConfIbTdLight)t;
-					if (tt.Title0Num != -1) tt.Title0Text = GetStringIdiomaLight.GetString(tt.Title0Num);
-					if (tt.Title1Num != -1) tt.Title1Text = GetStringIdiomaLight.GetString(tt.Title1Num);
-					if (tt.UnitNum != -1) tt.UnitText = GetStringIdiomaLight.GetString(tt.UnitNum);
+					TeclaConfIbTdLight tecla = (TeclaConfIbTdLight)control;
+					if (tecla.Title0Num != -1) tecla.Title0Text = GetStringIdiomaLight.GetString(tecla.Title0Num);
+					if (tecla.Title1Num != -1) tecla.Title1Text = GetStringIdiomaLight.GetString(tecla.Title1Num);
+					if (tecla.UnitNum != -1) tecla.UnitText = GetStringIdiomaLight.GetString(tecla.UnitNum);
 				}
 			}
 		}
@@ -281,7 +281,6 @@ namespace _SectConfMain
 
 		private void TeclaVelocidadCero_Click(object sender, System.EventArgs e)
 		{
-			BackInfoSect.ModesPlayStopSpeedZero valor = BackInfoSect.PlayStop.WithSpeedZero;
 			// Steps through the modes 0 → 1 → 2 → 0. For example, BackToOffButCanContinue (2) + 1
 			// = 3, which is above 2, so it wraps to AsIs. This relies on the three modes being
 			// numbered 0 to 2 in order.
