@@ -18,8 +18,7 @@ internal sealed class Resource1 {
     internal static ResourceManager GetResourceManager() {
         // Built on first call only; later calls return the same manager.
         if (ReferenceEquals(resourceManager, null)) {
-            ResourceManager manager = new ResourceManager(h.av(239825373), typeof(Resource1).Assembly);
-            resourceManager = manager;
+            resourceManager = new ResourceManager(h.av(239825373), typeof(Resource1).Assembly);
         }
 
         return resourceManager;
