@@ -1627,7 +1627,7 @@ public GestionWorksSectEx(string FolderJob, string FolderApp, bool FileIsOpen)
             int x, y, ColorPixel;
             System.Drawing.Bitmap Imaz;
             //------------------- Area del pixel
-            float AreaPixel = (float)(Math.Pow((double)(ShpApp.ShpApp.InfoMap.WidthUtmMaxX / pictureBoxApp.Width), 2d) / 10000d);
+            float AreaPixel = (float)(Math.Pow(ShpApp.ShpApp.InfoMap.WidthUtmMaxX / pictureBoxApp.Width, 2d) / 10000d);
             Imaz = new System.Drawing.Bitmap(pictureBoxApp.Image);
             float Dosis;
             //---------
@@ -2023,7 +2023,7 @@ public GestionWorksSectEx(string FolderJob, string FolderApp, bool FileIsOpen)
             // Tiempo holds decimal hours. The integer part gives the hours and the fraction is
             // turned into minutes. Example: 2.75 gives 2 and 0.75*60 = 45, shown as "2:45".
             int Horas = (int)HarvInfoCompu.MainInfoCompu.LoteMap.Tiempo;
-            Minutos = (float)HarvInfoCompu.MainInfoCompu.LoteMap.Tiempo;
+            Minutos = HarvInfoCompu.MainInfoCompu.LoteMap.Tiempo;
             Minutos -= Horas;
             Minutos = 60f * Minutos;
             TFPB_Std2.UDato = Horas.ToString() + ":" + Minutos.ToString("00");
