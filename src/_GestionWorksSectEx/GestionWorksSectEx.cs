@@ -2359,16 +2359,16 @@ public GestionWorksSectEx(string FolderJob, string FolderApp, bool FileIsOpen)
     //-------------
     void TFPS_OptionsJob_Copy_Click(object sender, System.EventArgs e)
     {
-        string Cosa = string.Empty;
+        string JobName = string.Empty;
         if (listViewJob.SelectedIndices.Count == 1)
         {
             if (Mens1.MostrarSiNo(BackInfoSect.BackInfoSect.Idioma, 27, 140))
             {
                 //--------
-                Cosa = listViewJob.Items[listViewJob.SelectedIndices[0]].Text;
+                JobName = listViewJob.Items[listViewJob.SelectedIndices[0]].Text;
                 //------------
                 CMensajesFP.CCargarText TextName = new CMensajesFP.CCargarText("New name",
-                                                      Cosa);
+                                                      JobName);
                 TextName.ShowDialog();
                 //------
                 if (System.IO.File.Exists(FolderWorks + "\\" +
@@ -2385,22 +2385,22 @@ public GestionWorksSectEx(string FolderJob, string FolderApp, bool FileIsOpen)
                                             ".rmap", ".rinfo", ".sshp", ".bmp20cm" };
                     foreach (string Ext in Extensions)
                     {
-                        if (System.IO.File.Exists(FolderWorks + "\\" + Cosa + Ext))
+                        if (System.IO.File.Exists(FolderWorks + "\\" + JobName + Ext))
                         {
-                            System.IO.File.Move(FolderWorks + "\\" + Cosa + Ext,
+                            System.IO.File.Move(FolderWorks + "\\" + JobName + Ext,
                                                 FolderWorks + "\\" + TextName.TextIn.Text + Ext);
                         }
                     }
                     //----------
                     ResuItemSelectedJob = TextName.TextIn.Text;
                     ResuKeyGestionJob = GestionMapStates.Open;
-                    Cosa = TextName.TextIn.Text;
+                    JobName = TextName.TextIn.Text;
                 }
                 TextName.Close();
                 UpdateLists();
                 // This reloads the job by its new name, or by its old one if the rename was
                 // refused or cancelled.
-                LoadSectFromFile(Cosa);
+                LoadSectFromFile(JobName);
             }
         }
         else
