@@ -1537,20 +1537,20 @@ public GestionWorksSectEx(string FolderJob, string FolderApp, bool FileIsOpen)
     //-----------
     void UpdateLabelTitle()
     {
-        string Text1 = string.Empty;
-        string Text2 = string.Empty;
+        string TitleJob = string.Empty;
+        string TitleApp = string.Empty;
         //----------------
         switch (ResuKeyGestionJob)
         {
             case GestionMapStates.Inerte:
-              Text1 = ReadKeySect(276,BackInfoSect.BackInfoSect.Idioma);
+              TitleJob = ReadKeySect(276,BackInfoSect.BackInfoSect.Idioma);
               break;
             case GestionMapStates.Open:
-              Text1 = ReadKeySect(277,BackInfoSect.BackInfoSect.Idioma) + 
+              TitleJob = ReadKeySect(277,BackInfoSect.BackInfoSect.Idioma) + 
                             ResuItemSelectedJob;
               break;
             case GestionMapStates.New:
-              Text1 = ReadKeySect(278,BackInfoSect.BackInfoSect.Idioma) +
+              TitleJob = ReadKeySect(278,BackInfoSect.BackInfoSect.Idioma) +
                                    ResuItemSelectedJob;
               break;
             default: break;
@@ -1559,16 +1559,16 @@ public GestionWorksSectEx(string FolderJob, string FolderApp, bool FileIsOpen)
         switch (ResuKeyGestionApp)
         {
             case GestionMapStates.Inerte:
-              Text2 = ReadKeySect(279,BackInfoSect.BackInfoSect.Idioma);
+              TitleApp = ReadKeySect(279,BackInfoSect.BackInfoSect.Idioma);
               break;
             case GestionMapStates.Open:
-              Text2 = ReadKeySect(280,BackInfoSect.BackInfoSect.Idioma) +
+              TitleApp = ReadKeySect(280,BackInfoSect.BackInfoSect.Idioma) +
                             ResuItemSelectedApp;
               break;
             default: break;
         }
         //----------------------
-        this.Text = Text1 + "  -  " + Text2;
+        this.Text = TitleJob + "  -  " + TitleApp;
     }    
     //-----------------
     void listViewApp_SelectedIndexChanged(object sender, System.EventArgs e)
