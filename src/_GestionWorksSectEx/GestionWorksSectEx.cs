@@ -1862,7 +1862,7 @@ public GestionWorksSectEx(string FolderJob, string FolderApp, bool FileIsOpen)
             System.IO.Directory.CreateDirectory(FolderApplication);
         }
         //--------------
-        System.Windows.Forms.ListViewItem ItemLaws;
+        System.Windows.Forms.ListViewItem ItemMap;
         string[] fileEntries = System.IO.Directory.GetFiles(FolderApplication);
         listViewApp.Items.Clear();
         //-----
@@ -1873,12 +1873,12 @@ public GestionWorksSectEx(string FolderJob, string FolderApp, bool FileIsOpen)
             if ((System.IO.Path.GetExtension(fileName) == ".rmap") ||
                 (System.IO.Path.GetExtension(fileName) == ".RMAP"))
             {
-                ItemLaws = new System.Windows.Forms.ListViewItem();
-                ItemLaws.Text = System.IO.Path.GetFileNameWithoutExtension(fileName);
-                ItemLaws.BackColor = System.Drawing.Color.Beige;
-                ItemLaws.ImageIndex = 0;
+                ItemMap = new System.Windows.Forms.ListViewItem();
+                ItemMap.Text = System.IO.Path.GetFileNameWithoutExtension(fileName);
+                ItemMap.BackColor = System.Drawing.Color.Beige;
+                ItemMap.ImageIndex = 0;
                 //------
-                listViewApp.Items.Add(ItemLaws);
+                listViewApp.Items.Add(ItemMap);
             }
         }
     }
@@ -2094,7 +2094,7 @@ public GestionWorksSectEx(string FolderJob, string FolderApp, bool FileIsOpen)
     //------------
     void UpdateLists()
     {
-        System.Windows.Forms.ListViewItem ItemLaws;
+        System.Windows.Forms.ListViewItem ItemJob;
         string[] fileEntries = System.IO.Directory.GetFiles(FolderWorks);
         listViewJob.Items.Clear();
         //-----
@@ -2105,12 +2105,12 @@ public GestionWorksSectEx(string FolderJob, string FolderApp, bool FileIsOpen)
             if ((System.IO.Path.GetExtension(fileName) == ".rmap") ||
                 (System.IO.Path.GetExtension(fileName) == ".RMAP"))
             {
-                ItemLaws = new System.Windows.Forms.ListViewItem();
-                ItemLaws.Text = System.IO.Path.GetFileNameWithoutExtension(fileName);
-                ItemLaws.BackColor = System.Drawing.Color.Beige;
-                ItemLaws.ImageIndex = 0;
+                ItemJob = new System.Windows.Forms.ListViewItem();
+                ItemJob.Text = System.IO.Path.GetFileNameWithoutExtension(fileName);
+                ItemJob.BackColor = System.Drawing.Color.Beige;
+                ItemJob.ImageIndex = 0;
                 //------
-                listViewJob.Items.Add(ItemLaws);
+                listViewJob.Items.Add(ItemJob);
             }
         }
     }
