@@ -86,8 +86,8 @@ public class GestionWorksSectEx : System.Windows.Forms.Form
     //Tipo de curva a dibujarse en el area de mapa
     private TypesPoint.TypeCuves TypeCurveToDraw;    
     //---------------------------------------
-    private System.Drawing.Graphics gr1;
-    private System.Drawing.Graphics gr2;
+    private System.Drawing.Graphics grJob;
+    private System.Drawing.Graphics grApp;
     private CMensajesFP.Mensaje Mens1 = new CMensajesFP.Mensaje();
     //---------------- var de salida
     public string ResuItemSelectedJob;
@@ -135,15 +135,15 @@ public GestionWorksSectEx(string FolderJob, string FolderApp, bool FileIsOpen)
         //----------------------------------
         pictureBoxJob.Image = new System.Drawing.Bitmap(pictureBoxJob.Width,
                                                         pictureBoxJob.Height);
-        gr1 = System.Drawing.Graphics.FromImage(pictureBoxJob.Image);
-        gr1.Clear(System.Drawing.Color.White);
+        grJob = System.Drawing.Graphics.FromImage(pictureBoxJob.Image);
+        grJob.Clear(System.Drawing.Color.White);
         //----------------------------------
         imageListApp.Images.Add(RutaRsx.Resource1.Fert_30);
         //----------------------------------
         pictureBoxApp.Image = new System.Drawing.Bitmap(pictureBoxApp.Width,
                                                         pictureBoxApp.Height);
-        gr2 = System.Drawing.Graphics.FromImage(pictureBoxApp.Image);
-        gr2.Clear(System.Drawing.Color.White);
+        grApp = System.Drawing.Graphics.FromImage(pictureBoxApp.Image);
+        grApp.Clear(System.Drawing.Color.White);
         //----------------------------------
         KIT_Cancel.Text0 = ReadKeySect(683, BackInfoSect.BackInfoSect.Idioma);
         KIT_Cancel.Text1 = ReadKeySect(682, BackInfoSect.BackInfoSect.Idioma);
@@ -1198,7 +1198,7 @@ public GestionWorksSectEx(string FolderJob, string FolderApp, bool FileIsOpen)
         MapJob.MapJob.SizeImage = pictureBoxJob.Size;
         MapJob.MapJob.EnableAllScreen = true;
         //--------------------
-        ShpApp.ShpApp.Grf = gr2;
+        ShpApp.ShpApp.Grf = grApp;
         ShpApp.ShpApp.PathWorks = FolderApplication;
         ShpApp.ShpApp.ToReferenceToGps = false;
         ShpApp.ShpApp.ToReferenceToCentro = true;
@@ -1836,7 +1836,7 @@ public GestionWorksSectEx(string FolderJob, string FolderApp, bool FileIsOpen)
             }
             else
             {
-                gr2.Clear(System.Drawing.Color.White);
+                grApp.Clear(System.Drawing.Color.White);
                 ShpApp_ErrorsShow();
             }
             //---------------------
@@ -2122,16 +2122,16 @@ public GestionWorksSectEx(string FolderJob, string FolderApp, bool FileIsOpen)
         System.Drawing.Image ImagenAnterior = pictureBoxJob.Image;
         pictureBoxJob.Image = new System.Drawing.Bitmap(pictureBoxJob.Width,
                                                         pictureBoxJob.Height);
-        gr1.Dispose();
+        grJob.Dispose();
         ImagenAnterior.Dispose();
-        gr1 = System.Drawing.Graphics.FromImage(pictureBoxJob.Image);
+        grJob = System.Drawing.Graphics.FromImage(pictureBoxJob.Image);
         //----------
         MapJob.MapJob.SizeImage = pictureBoxJob.Size;
-        MapJob.MapJob.DrawAllPolygonesGrf(gr1);
+        MapJob.MapJob.DrawAllPolygonesGrf(grJob);
         //----------
-        Curvas.CurvaClass.DrawGuieHeadGrf(MapJob.MapJob.PointCentralUtmShape, gr1, pictureBoxJob.Size, MapJob.MapJob.ZoomAllScreenStd);
-        Curvas.CurvaClass.DrawGuieCurveGrf(MapJob.MapJob.PointCentralUtmShape, gr1, pictureBoxJob.Size, MapJob.MapJob.ZoomAllScreenStd);
-        Curvas.CurvaClass.DrawGuieLineGrf(MapJob.MapJob.PointCentralUtmShape, gr1, pictureBoxJob.Size, MapJob.MapJob.ZoomAllScreenStd);
+        Curvas.CurvaClass.DrawGuieHeadGrf(MapJob.MapJob.PointCentralUtmShape, grJob, pictureBoxJob.Size, MapJob.MapJob.ZoomAllScreenStd);
+        Curvas.CurvaClass.DrawGuieCurveGrf(MapJob.MapJob.PointCentralUtmShape, grJob, pictureBoxJob.Size, MapJob.MapJob.ZoomAllScreenStd);
+        Curvas.CurvaClass.DrawGuieLineGrf(MapJob.MapJob.PointCentralUtmShape, grJob, pictureBoxJob.Size, MapJob.MapJob.ZoomAllScreenStd);
         //----------
         pictureBoxJob.Refresh();
     }
