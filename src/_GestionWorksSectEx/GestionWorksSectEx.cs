@@ -1812,21 +1812,21 @@ public GestionWorksSectEx(string FolderJob, string FolderApp, bool FileIsOpen)
         TFPB_StdApp8.UDato = ShpApp.ShpApp.InfoMap.CountShapes.ToString();
     }
     //---------------------
-    void ApShpApp_Update(string Text)
+    void ApShpApp_Update(string NameApp)
     {
         try
         {
             // Any failure while loading the map leaves the screen partly updated. The exception is
             // swallowed.
-            labelUsb.Text = Text + " - " + 
+            labelUsb.Text = NameApp + " - " + 
                           System.IO.File.GetCreationTime(FolderApplication + "\\" + 
-                          Text + ".rmap").ToString();
+                          NameApp + ".rmap").ToString();
             //---
             UpdateLabelTitle();
             //-------------
             DataInFile = 0;
             //-------------
-            ShpApp.ShpApp.LoadListsFromFile(Text, false, default(TypesPoint.CPointD));
+            ShpApp.ShpApp.LoadListsFromFile(NameApp, false, default(TypesPoint.CPointD));
 
             // Polygons are drawn only when the load reports no error. Otherwise the view is
             // cleared, so the previous map is not left in it, and the matching message is shown.
@@ -1843,7 +1843,7 @@ public GestionWorksSectEx(string FolderJob, string FolderApp, bool FileIsOpen)
             pictureBoxApp.Refresh();
             //----------
             ShpApp.ShpApp.InfoMapSave.Reset();
-            ShpApp.ShpApp.InfoMapSave.GetFromFile(Text);
+            ShpApp.ShpApp.InfoMapSave.GetFromFile(NameApp);
             //----------
             ApShpApp_UpdateShpInfo();
             //-----------
