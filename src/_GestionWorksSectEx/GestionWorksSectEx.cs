@@ -1136,13 +1136,13 @@ public GestionWorksSectEx(string FolderJob, string FolderApp, bool FileIsOpen)
       
         // The capture covers the full primary screen, not only this form, and is stored as a
         // 24-bit RGB bitmap.
-        System.Drawing.Rectangle Size = System.Windows.Forms.Screen.PrimaryScreen.Bounds;
+        System.Drawing.Rectangle ScreenBounds = System.Windows.Forms.Screen.PrimaryScreen.Bounds;
         //----------------------
         hdcSource = GetDC(System.IntPtr.Zero);
         //----------------------
         System.Drawing.Bitmap Imaz = new System.Drawing.Bitmap(
-                                             Size.Width,
-                                             Size.Height,
+                                             ScreenBounds.Width,
+                                             ScreenBounds.Height,
                                              System.Drawing.Imaging.PixelFormat.Format24bppRgb);
         //---------------------
         ScreenGraph = System.Drawing.Graphics.FromImage(Imaz);
@@ -1156,8 +1156,8 @@ public GestionWorksSectEx(string FolderJob, string FolderApp, bool FileIsOpen)
             BitBlt(hdcDest,
                    0, 
                    0, 
-                   Size.Width, 
-                   Size.Height, 
+                   ScreenBounds.Width, 
+                   ScreenBounds.Height, 
                    hdcSource, 
                    0, 
                    0, 
