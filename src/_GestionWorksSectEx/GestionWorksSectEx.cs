@@ -1287,7 +1287,7 @@ public GestionWorksSectEx(string FolderJob, string FolderApp, bool FileIsOpen)
                 // screenshot even if the save throws.
                 timerUsb.Enabled = false;
                 // The whole primary screen is saved on the USB drive as "<job>.jpeg". This needs
-                // exactly one job selected, or the index throws and the error message is shown.
+                // a job selected, or the index throws and the error message is shown.
                 SaveBmp(BackInfoSect.BackInfoSect.DriveUSB + "\\" +
                         listViewJob.Items[listViewJob.SelectedIndices[0]].Text);
                 //------
@@ -1304,7 +1304,7 @@ public GestionWorksSectEx(string FolderJob, string FolderApp, bool FileIsOpen)
     {
         if (listViewJob.SelectedIndices.Count == 1)
         {
-            // The job is wiped only after a second yes/no confirmation.
+            // The job is wiped only after a notice and a yes/no confirmation.
             Mens1.MostrarOK(BackInfoSect.BackInfoSect.Idioma, 27, 141);
             if (Mens1.MostrarSiNo(BackInfoSect.BackInfoSect.Idioma, 27, 139))
             {
