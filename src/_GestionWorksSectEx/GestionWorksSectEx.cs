@@ -86,8 +86,8 @@ public class GestionWorksSectEx : System.Windows.Forms.Form
     //Tipo de curva a dibujarse en el area de mapa
     private TypesPoint.TypeCuves TypeCurveToDraw;    
     //---------------------------------------
-    private System.Drawing.Graphics gr1;
-    private System.Drawing.Graphics gr2;
+    private System.Drawing.Graphics grJob;
+    private System.Drawing.Graphics grApp;
     private CMensajesFP.Mensaje Mens1 = new CMensajesFP.Mensaje();
     //---------------- var de salida
     public string ResuItemSelectedJob;
@@ -135,15 +135,15 @@ public GestionWorksSectEx(string FolderJob, string FolderApp, bool FileIsOpen)
         //----------------------------------
         pictureBoxJob.Image = new System.Drawing.Bitmap(pictureBoxJob.Width,
                                                         pictureBoxJob.Height);
-        gr1 = System.Drawing.Graphics.FromImage(pictureBoxJob.Image);
-        gr1.Clear(System.Drawing.Color.White);
+        grJob = System.Drawing.Graphics.FromImage(pictureBoxJob.Image);
+        grJob.Clear(System.Drawing.Color.White);
         //----------------------------------
         imageListApp.Images.Add(RutaRsx.Resource1.Fert_30);
         //----------------------------------
         pictureBoxApp.Image = new System.Drawing.Bitmap(pictureBoxApp.Width,
                                                         pictureBoxApp.Height);
-        gr2 = System.Drawing.Graphics.FromImage(pictureBoxApp.Image);
-        gr2.Clear(System.Drawing.Color.White);
+        grApp = System.Drawing.Graphics.FromImage(pictureBoxApp.Image);
+        grApp.Clear(System.Drawing.Color.White);
         //----------------------------------
         KIT_Cancel.Text0 = ReadKeySect(683, BackInfoSect.BackInfoSect.Idioma);
         KIT_Cancel.Text1 = ReadKeySect(682, BackInfoSect.BackInfoSect.Idioma);
@@ -1136,13 +1136,13 @@ public GestionWorksSectEx(string FolderJob, string FolderApp, bool FileIsOpen)
       
         // The capture covers the full primary screen, not only this form, and is stored as a
         // 24-bit RGB bitmap.
-        System.Drawing.Rectangle Size = System.Windows.Forms.Screen.PrimaryScreen.Bounds;
+        System.Drawing.Rectangle ScreenBounds = System.Windows.Forms.Screen.PrimaryScreen.Bounds;
         //----------------------
         hdcSource = GetDC(System.IntPtr.Zero);
         //----------------------
         System.Drawing.Bitmap Imaz = new System.Drawing.Bitmap(
-                                             Size.Width,
-                                             Size.Height,
+                                             ScreenBounds.Width,
+                                             ScreenBounds.Height,
                                              System.Drawing.Imaging.PixelFormat.Format24bppRgb);
         //---------------------
         ScreenGraph = System.Drawing.Graphics.FromImage(Imaz);
@@ -1156,8 +1156,8 @@ public GestionWorksSectEx(string FolderJob, string FolderApp, bool FileIsOpen)
             BitBlt(hdcDest,
                    0, 
                    0, 
-                   Size.Width, 
-                   Size.Height, 
+                   ScreenBounds.Width, 
+                   ScreenBounds.Height, 
                    hdcSource, 
                    0, 
                    0, 
@@ -1198,7 +1198,7 @@ public GestionWorksSectEx(string FolderJob, string FolderApp, bool FileIsOpen)
         MapJob.MapJob.SizeImage = pictureBoxJob.Size;
         MapJob.MapJob.EnableAllScreen = true;
         //--------------------
-        ShpApp.ShpApp.Grf = gr2;
+        ShpApp.ShpApp.Grf = grApp;
         ShpApp.ShpApp.PathWorks = FolderApplication;
         ShpApp.ShpApp.ToReferenceToGps = false;
         ShpApp.ShpApp.ToReferenceToCentro = true;
@@ -1287,7 +1287,7 @@ public GestionWorksSectEx(string FolderJob, string FolderApp, bool FileIsOpen)
                 // screenshot even if the save throws.
                 timerUsb.Enabled = false;
                 // The whole primary screen is saved on the USB drive as "<job>.jpeg". This needs
-                // exactly one job selected, or the index throws and the error message is shown.
+                // a job selected, or the index throws and the error message is shown.
                 SaveBmp(BackInfoSect.BackInfoSect.DriveUSB + "\\" +
                         listViewJob.Items[listViewJob.SelectedIndices[0]].Text);
                 //------
@@ -1304,7 +1304,7 @@ public GestionWorksSectEx(string FolderJob, string FolderApp, bool FileIsOpen)
     {
         if (listViewJob.SelectedIndices.Count == 1)
         {
-            // The job is wiped only after a second yes/no confirmation.
+            // The job is wiped only after a notice and a yes/no confirmation.
             Mens1.MostrarOK(BackInfoSect.BackInfoSect.Idioma, 27, 141);
             if (Mens1.MostrarSiNo(BackInfoSect.BackInfoSect.Idioma, 27, 139))
             {
@@ -1537,20 +1537,20 @@ public GestionWorksSectEx(string FolderJob, string FolderApp, bool FileIsOpen)
     //-----------
     void UpdateLabelTitle()
     {
-        string Text1 = string.Empty;
-        string Text2 = string.Empty;
+        string TitleJob = string.Empty;
+        string TitleApp = string.Empty;
         //----------------
         switch (ResuKeyGestionJob)
         {
             case GestionMapStates.Inerte:
-              Text1 = ReadKeySect(276,BackInfoSect.BackInfoSect.Idioma);
+              TitleJob = ReadKeySect(276,BackInfoSect.BackInfoSect.Idioma);
               break;
             case GestionMapStates.Open:
-              Text1 = ReadKeySect(277,BackInfoSect.BackInfoSect.Idioma) + 
+              TitleJob = ReadKeySect(277,BackInfoSect.BackInfoSect.Idioma) + 
                             ResuItemSelectedJob;
               break;
             case GestionMapStates.New:
-              Text1 = ReadKeySect(278,BackInfoSect.BackInfoSect.Idioma) +
+              TitleJob = ReadKeySect(278,BackInfoSect.BackInfoSect.Idioma) +
                                    ResuItemSelectedJob;
               break;
             default: break;
@@ -1559,16 +1559,16 @@ public GestionWorksSectEx(string FolderJob, string FolderApp, bool FileIsOpen)
         switch (ResuKeyGestionApp)
         {
             case GestionMapStates.Inerte:
-              Text2 = ReadKeySect(279,BackInfoSect.BackInfoSect.Idioma);
+              TitleApp = ReadKeySect(279,BackInfoSect.BackInfoSect.Idioma);
               break;
             case GestionMapStates.Open:
-              Text2 = ReadKeySect(280,BackInfoSect.BackInfoSect.Idioma) +
+              TitleApp = ReadKeySect(280,BackInfoSect.BackInfoSect.Idioma) +
                             ResuItemSelectedApp;
               break;
             default: break;
         }
         //----------------------
-        this.Text = Text1 + "  -  " + Text2;
+        this.Text = TitleJob + "  -  " + TitleApp;
     }    
     //-----------------
     void listViewApp_SelectedIndexChanged(object sender, System.EventArgs e)
@@ -1627,7 +1627,7 @@ public GestionWorksSectEx(string FolderJob, string FolderApp, bool FileIsOpen)
             int x, y, ColorPixel;
             System.Drawing.Bitmap Imaz;
             //------------------- Area del pixel
-            float AreaPixel = (float)(Math.Pow((double)(ShpApp.ShpApp.InfoMap.WidthUtmMaxX / pictureBoxApp.Width), 2d) / 10000d);
+            float AreaPixel = (float)(Math.Pow(ShpApp.ShpApp.InfoMap.WidthUtmMaxX / pictureBoxApp.Width, 2d) / 10000d);
             Imaz = new System.Drawing.Bitmap(pictureBoxApp.Image);
             float Dosis;
             //---------
@@ -1812,21 +1812,21 @@ public GestionWorksSectEx(string FolderJob, string FolderApp, bool FileIsOpen)
         TFPB_StdApp8.UDato = ShpApp.ShpApp.InfoMap.CountShapes.ToString();
     }
     //---------------------
-    void ApShpApp_Update(string Text)
+    void ApShpApp_Update(string NameApp)
     {
         try
         {
             // Any failure while loading the map leaves the screen partly updated. The exception is
             // swallowed.
-            labelUsb.Text = Text + " - " + 
+            labelUsb.Text = NameApp + " - " + 
                           System.IO.File.GetCreationTime(FolderApplication + "\\" + 
-                          Text + ".rmap").ToString();
+                          NameApp + ".rmap").ToString();
             //---
             UpdateLabelTitle();
             //-------------
             DataInFile = 0;
             //-------------
-            ShpApp.ShpApp.LoadListsFromFile(Text, false, default(TypesPoint.CPointD));
+            ShpApp.ShpApp.LoadListsFromFile(NameApp, false, default(TypesPoint.CPointD));
 
             // Polygons are drawn only when the load reports no error. Otherwise the view is
             // cleared, so the previous map is not left in it, and the matching message is shown.
@@ -1836,14 +1836,14 @@ public GestionWorksSectEx(string FolderJob, string FolderApp, bool FileIsOpen)
             }
             else
             {
-                gr2.Clear(System.Drawing.Color.White);
+                grApp.Clear(System.Drawing.Color.White);
                 ShpApp_ErrorsShow();
             }
             //---------------------
             pictureBoxApp.Refresh();
             //----------
             ShpApp.ShpApp.InfoMapSave.Reset();
-            ShpApp.ShpApp.InfoMapSave.GetFromFile(Text);
+            ShpApp.ShpApp.InfoMapSave.GetFromFile(NameApp);
             //----------
             ApShpApp_UpdateShpInfo();
             //-----------
@@ -1862,7 +1862,7 @@ public GestionWorksSectEx(string FolderJob, string FolderApp, bool FileIsOpen)
             System.IO.Directory.CreateDirectory(FolderApplication);
         }
         //--------------
-        System.Windows.Forms.ListViewItem ItemLaws;
+        System.Windows.Forms.ListViewItem ItemMap;
         string[] fileEntries = System.IO.Directory.GetFiles(FolderApplication);
         listViewApp.Items.Clear();
         //-----
@@ -1873,12 +1873,12 @@ public GestionWorksSectEx(string FolderJob, string FolderApp, bool FileIsOpen)
             if ((System.IO.Path.GetExtension(fileName) == ".rmap") ||
                 (System.IO.Path.GetExtension(fileName) == ".RMAP"))
             {
-                ItemLaws = new System.Windows.Forms.ListViewItem();
-                ItemLaws.Text = System.IO.Path.GetFileNameWithoutExtension(fileName);
-                ItemLaws.BackColor = System.Drawing.Color.Beige;
-                ItemLaws.ImageIndex = 0;
+                ItemMap = new System.Windows.Forms.ListViewItem();
+                ItemMap.Text = System.IO.Path.GetFileNameWithoutExtension(fileName);
+                ItemMap.BackColor = System.Drawing.Color.Beige;
+                ItemMap.ImageIndex = 0;
                 //------
-                listViewApp.Items.Add(ItemLaws);
+                listViewApp.Items.Add(ItemMap);
             }
         }
     }
@@ -2023,7 +2023,7 @@ public GestionWorksSectEx(string FolderJob, string FolderApp, bool FileIsOpen)
             // Tiempo holds decimal hours. The integer part gives the hours and the fraction is
             // turned into minutes. Example: 2.75 gives 2 and 0.75*60 = 45, shown as "2:45".
             int Horas = (int)HarvInfoCompu.MainInfoCompu.LoteMap.Tiempo;
-            Minutos = (float)HarvInfoCompu.MainInfoCompu.LoteMap.Tiempo;
+            Minutos = HarvInfoCompu.MainInfoCompu.LoteMap.Tiempo;
             Minutos -= Horas;
             Minutos = 60f * Minutos;
             TFPB_Std2.UDato = Horas.ToString() + ":" + Minutos.ToString("00");
@@ -2094,7 +2094,7 @@ public GestionWorksSectEx(string FolderJob, string FolderApp, bool FileIsOpen)
     //------------
     void UpdateLists()
     {
-        System.Windows.Forms.ListViewItem ItemLaws;
+        System.Windows.Forms.ListViewItem ItemJob;
         string[] fileEntries = System.IO.Directory.GetFiles(FolderWorks);
         listViewJob.Items.Clear();
         //-----
@@ -2105,12 +2105,12 @@ public GestionWorksSectEx(string FolderJob, string FolderApp, bool FileIsOpen)
             if ((System.IO.Path.GetExtension(fileName) == ".rmap") ||
                 (System.IO.Path.GetExtension(fileName) == ".RMAP"))
             {
-                ItemLaws = new System.Windows.Forms.ListViewItem();
-                ItemLaws.Text = System.IO.Path.GetFileNameWithoutExtension(fileName);
-                ItemLaws.BackColor = System.Drawing.Color.Beige;
-                ItemLaws.ImageIndex = 0;
+                ItemJob = new System.Windows.Forms.ListViewItem();
+                ItemJob.Text = System.IO.Path.GetFileNameWithoutExtension(fileName);
+                ItemJob.BackColor = System.Drawing.Color.Beige;
+                ItemJob.ImageIndex = 0;
                 //------
-                listViewJob.Items.Add(ItemLaws);
+                listViewJob.Items.Add(ItemJob);
             }
         }
     }
@@ -2122,16 +2122,16 @@ public GestionWorksSectEx(string FolderJob, string FolderApp, bool FileIsOpen)
         System.Drawing.Image ImagenAnterior = pictureBoxJob.Image;
         pictureBoxJob.Image = new System.Drawing.Bitmap(pictureBoxJob.Width,
                                                         pictureBoxJob.Height);
-        gr1.Dispose();
+        grJob.Dispose();
         ImagenAnterior.Dispose();
-        gr1 = System.Drawing.Graphics.FromImage(pictureBoxJob.Image);
+        grJob = System.Drawing.Graphics.FromImage(pictureBoxJob.Image);
         //----------
         MapJob.MapJob.SizeImage = pictureBoxJob.Size;
-        MapJob.MapJob.DrawAllPolygonesGrf(gr1);
+        MapJob.MapJob.DrawAllPolygonesGrf(grJob);
         //----------
-        Curvas.CurvaClass.DrawGuieHeadGrf(MapJob.MapJob.PointCentralUtmShape, gr1, pictureBoxJob.Size, MapJob.MapJob.ZoomAllScreenStd);
-        Curvas.CurvaClass.DrawGuieCurveGrf(MapJob.MapJob.PointCentralUtmShape, gr1, pictureBoxJob.Size, MapJob.MapJob.ZoomAllScreenStd);
-        Curvas.CurvaClass.DrawGuieLineGrf(MapJob.MapJob.PointCentralUtmShape, gr1, pictureBoxJob.Size, MapJob.MapJob.ZoomAllScreenStd);
+        Curvas.CurvaClass.DrawGuieHeadGrf(MapJob.MapJob.PointCentralUtmShape, grJob, pictureBoxJob.Size, MapJob.MapJob.ZoomAllScreenStd);
+        Curvas.CurvaClass.DrawGuieCurveGrf(MapJob.MapJob.PointCentralUtmShape, grJob, pictureBoxJob.Size, MapJob.MapJob.ZoomAllScreenStd);
+        Curvas.CurvaClass.DrawGuieLineGrf(MapJob.MapJob.PointCentralUtmShape, grJob, pictureBoxJob.Size, MapJob.MapJob.ZoomAllScreenStd);
         //----------
         pictureBoxJob.Refresh();
     }
@@ -2359,16 +2359,16 @@ public GestionWorksSectEx(string FolderJob, string FolderApp, bool FileIsOpen)
     //-------------
     void TFPS_OptionsJob_Copy_Click(object sender, System.EventArgs e)
     {
-        string Cosa = string.Empty;
+        string JobName = string.Empty;
         if (listViewJob.SelectedIndices.Count == 1)
         {
             if (Mens1.MostrarSiNo(BackInfoSect.BackInfoSect.Idioma, 27, 140))
             {
                 //--------
-                Cosa = listViewJob.Items[listViewJob.SelectedIndices[0]].Text;
+                JobName = listViewJob.Items[listViewJob.SelectedIndices[0]].Text;
                 //------------
                 CMensajesFP.CCargarText TextName = new CMensajesFP.CCargarText("New name",
-                                                      Cosa);
+                                                      JobName);
                 TextName.ShowDialog();
                 //------
                 if (System.IO.File.Exists(FolderWorks + "\\" +
@@ -2385,22 +2385,22 @@ public GestionWorksSectEx(string FolderJob, string FolderApp, bool FileIsOpen)
                                             ".rmap", ".rinfo", ".sshp", ".bmp20cm" };
                     foreach (string Ext in Extensions)
                     {
-                        if (System.IO.File.Exists(FolderWorks + "\\" + Cosa + Ext))
+                        if (System.IO.File.Exists(FolderWorks + "\\" + JobName + Ext))
                         {
-                            System.IO.File.Move(FolderWorks + "\\" + Cosa + Ext,
+                            System.IO.File.Move(FolderWorks + "\\" + JobName + Ext,
                                                 FolderWorks + "\\" + TextName.TextIn.Text + Ext);
                         }
                     }
                     //----------
                     ResuItemSelectedJob = TextName.TextIn.Text;
                     ResuKeyGestionJob = GestionMapStates.Open;
-                    Cosa = TextName.TextIn.Text;
+                    JobName = TextName.TextIn.Text;
                 }
                 TextName.Close();
                 UpdateLists();
                 // This reloads the job by its new name, or by its old one if the rename was
                 // refused or cancelled.
-                LoadSectFromFile(Cosa);
+                LoadSectFromFile(JobName);
             }
         }
         else
