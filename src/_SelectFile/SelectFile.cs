@@ -44,9 +44,9 @@ namespace _SelectFile
 			listViewFiles.MultiSelect = false;
 			listViewFiles.Font = new Font("Tahoma", 12F, FontStyle.Regular);
 			listViewFiles.SetBounds(10, 40, 580, 290);
-			foreach (string Name in Directory.GetFiles(Folder, "*" + Extension))
+			foreach (string Archivo in Directory.GetFiles(Folder, "*" + Extension))
 			{
-				listViewFiles.Items.Add(Path.GetFileNameWithoutExtension(Name), 0);
+				listViewFiles.Items.Add(Path.GetFileNameWithoutExtension(Archivo), 0);
 			}
 			Button ButtonSi = new Button();
 			ButtonSi.Text = GetStringIdiomaLight.GetString(701, Idioma);
