@@ -315,7 +315,7 @@ namespace _ShpApp
 		/// </summary>
 		public static void DrawPolygonsGrfLight()
 		{
-			Grf.Clear(Color.FromArgb(0xD3, 0xD3, 0xD3));
+			Grf.Clear(Color.LightGray);
 			double Zoom = SizeImage.Width / InfoMap.WidthUtmMaxX;
 			for (int i = 0; i < Poligonos.Count; i++)
 			{
